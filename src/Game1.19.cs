@@ -15,16 +15,6 @@ namespace ETMD_NEW
     /// </summary>
     public partial class Game1 : Game
     {
-        private const int GS_SPLASH = 60;
-        
-        Texture2D anSprite;
-
-        CT_MusicControl musicController;
-        Texture2D[] baddySprites;
-
-        level[] theLevels;
-        int lastStage;
-
         /// <summary>
         /// Builds episode seven's stage list. The artwork slots 0 to 9 are loaded first because
         /// every wave stage below picks its sprites by those slot numbers, and slots 11 and 12 are

@@ -7,23 +7,11 @@ using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Media;
 using EasyStorage;
 using Microsoft.Xna.Framework.Input.Touch;
-using Microsoft.Xna.Framework.Net;
-using Microsoft.Xna.Framework.Storage;
 
 namespace ETMD_NEW
 {
     public partial class Game1 : Microsoft.Xna.Framework.Game
     {
-        //GAMESTATES
-        const int GS_SPLASH = 60;
-
-		//SPRITE SHEET POINTERS
-        Texture2D[]	baddySprites;
-
-        //Level stuff
-        level[] theLevels;
-        int lastStage;
-
         /// <summary>
         /// Builds every stage of this world, from the opening stage up to the boss. For each stage,
         /// the Spawn call's slot number must equal the enemySprite index that gives that slot its

@@ -666,12 +666,12 @@ namespace ETMD_NEW
                         numberOfOptions = 6;
                         subScreen = 1;
                         currentStage = 0;
-                        // These fields are set before the state switch, so the title screen starts
+                        // These fields are set before the state switch, so the hangar starts
                         // at its first sub-screen with six options, and the title music is forced
                         // to restart. Vibration is cleared because it would otherwise carry on
                         // outside gameplay.
                         resetState();
-                        gameState = GS_TITLE;
+                        gameState = GS_WEAPONSELECT;
                         musicController.musicActivated = false;
                         musicController.playTitleMusic();
                         GamePad.SetVibration(up1, 0, 0);
@@ -942,13 +942,13 @@ namespace ETMD_NEW
                         subScreen = 1;
                         ship1.alive = true;
                         // The difficulty menu has five entries, and the 1-based option index
-                        // becomes skillLevel directly. gameState is set to GS_TITLE, so the title
-                        // flow itself is left to decide what comes next.
+                        // becomes skillLevel directly. gameState is set to GS_WEAPONSELECT, so the
+                        // hangar comes next.
                         skillLevel = selectedOption;
                         selectedOption = 1;
                         numberOfOptions = 6;
                         subScreen = 1;
-                        gameState = GS_TITLE;
+                        gameState = GS_WEAPONSELECT;
                     }
                 }
                 if (nowGPState.Buttons.B == ButtonState.Pressed)

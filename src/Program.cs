@@ -10,6 +10,7 @@ namespace ETMD_NEW
         {
             using (Game1 game = new Game1())
             {
+                game.Components.Add(new VirtualPad(game));
                 game.Run();
             }
         }

@@ -1,0 +1,150 @@
+// Replacement for the EasyStorage save library, which no package registry serves, written from
+// the game's calls. The save device is the local disk: each container is one folder under the
+// user's local application data, and files are read and written through the caller's stream
+// callbacks. SaveAsync runs on a worker thread, and IsBusy is true until it ends.
+using System;
+using System.IO;
+using System.Threading.Tasks;
+using Microsoft.Xna.Framework;
+
+namespace EasyStorage
+{
+    public enum Language
+    {
+        English
+    }
+
+    public static class EasyStorageSettings
+    {
+        public static Language[] SupportedLanguages = { Language.English };
+
+        public static void SetSupportedLanguages(params Language[] languages)
+        {
+            SupportedLanguages = languages;
+        }
+    }
+
+    public delegate void FileAction(Stream stream);
+
+    public interface IAsyncSaveDevice
+    {
+        bool IsReady { get; }
+        bool IsBusy { get; }
+        bool FileExists(string containerName, string fileName);
+        void SaveAsync(string containerName, string fileName, FileAction saveAction);
+        void Load(string containerName, string fileName, FileAction loadAction);
+    }
+
+    public enum SaveDeviceEventResponse
+    {
+        Prompt
+    }
+
+    public class SaveDeviceEventArgs : EventArgs
+    {
+        public SaveDeviceEventResponse Response;
+    }
+
+    /// <summary>
+    /// A save device is added to the game's components: a prompt for a device is answered on the
+    /// device's next update, which chooses the disk and raises DeviceSelected.
+    /// </summary>
+    public abstract class SaveDevice : GameComponent, IAsyncSaveDevice
+    {
+        bool prompting;
+        bool ready;
+        volatile bool busy;
+
+        public event EventHandler DeviceSelected;
+        // The disk is always there, so it is never cancelled or disconnected; the events stay
+        // for the game's handlers.
+        public event EventHandler<SaveDeviceEventArgs> DeviceSelectorCanceled;
+        public event EventHandler<SaveDeviceEventArgs> DeviceDisconnected;
+
+        protected SaveDevice()
+            : base(null)
+        {
+        }
+
+        public bool IsReady
+        {
+            get { return ready; }
+        }
+
+        public bool IsBusy
+        {
+            get { return busy; }
+        }
+
+        public void PromptForDevice()
+        {
+            prompting = true;
+        }
+
+        public override void Update(GameTime gameTime)
+        {
+            if (prompting)
+            {
+                prompting = false;
+                ready = true;
+                if (DeviceSelected != null)
+                {
+                    DeviceSelected(this, EventArgs.Empty);
+                }
+            }
+        }
+
+        string PathOf(string containerName, string fileName)
+        {
+            return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData,
+                Environment.SpecialFolderOption.DoNotVerify), containerName, fileName);
+        }
+
+        public bool FileExists(string containerName, string fileName)
+        {
+            return File.Exists(PathOf(containerName, fileName));
+        }
+
+        public void SaveAsync(string containerName, string fileName, FileAction saveAction)
+        {
+            string path = PathOf(containerName, fileName);
+            busy = true;
+            Task.Run(() =>
+            {
+                try
+                {
+                    Directory.CreateDirectory(Path.GetDirectoryName(path));
+                    using (FileStream stream = File.Create(path))
+                    {
+                        saveAction(stream);
+                    }
+                }
+                finally
+                {
+                    busy = false;
+                }
+            });
+        }
+
+        public void Load(string containerName, string fileName, FileAction loadAction)
+        {
+            using (FileStream stream = File.OpenRead(PathOf(containerName, fileName)))
+            {
+                loadAction(stream);
+            }
+        }
+    }
+
+    /// <summary>
+    /// The save device of one player's pad.
+    /// </summary>
+    public class PlayerSaveDevice : SaveDevice
+    {
+        public PlayerIndex Player;
+
+        public PlayerSaveDevice(PlayerIndex player)
+        {
+            Player = player;
+        }
+    }
+}

@@ -1,0 +1,142 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Reflection;
+using ETMD_NEW;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Input;
+
+namespace Tests
+{
+    /// <summary>
+    /// Runs a Game1 as Program.Main joins it (with the pad stand-in) through Game.Run, and steps
+    /// a script one frame at a time: a script yields null to wait a frame, or a nested script.
+    /// The game exits when the script ends; past the frame budget the run fails.
+    /// </summary>
+    public class Harness : GameComponent
+    {
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        public readonly Game1 Game1;
+        public readonly VirtualPad Pad;
+        public int Frame;
+        readonly int budget;
+        readonly Stack<IEnumerator> steps = new Stack<IEnumerator>();
+
+        Harness(Game1 game, VirtualPad pad, int budget)
+            : base(game)
+        {
+            Game1 = game;
+            Pad = pad;
+            this.budget = budget;
+        }
+
+        public static Harness Run(Func<Harness, IEnumerable> script, int budget = 1500)
+        {
+            Game1 game = new Game1();
+            VirtualPad pad = new VirtualPad(game);
+            game.Components.Add(pad);
+            Harness h = new Harness(game, pad, budget);
+            game.Components.Add(h);
+            // Test-only speed: the game counts frames, not time.
+            game.IsFixedTimeStep = false;
+            h.steps.Push(script(h).GetEnumerator());
+            // The game is not disposed: that shuts OpenAL down for the next game of the process.
+            game.Run();
+            Xunit.Assert.True(h.Frame <= h.budget, "frame budget spent at frame " + h.Frame);
+            return h;
+        }
+
+        public override void Update(GameTime gameTime)
+        {
+            Frame++;
+            while (steps.Count > 0)
+            {
+                IEnumerator top = steps.Peek();
+                if (!top.MoveNext())
+                {
+                    steps.Pop();
+                    continue;
+                }
+                if (top.Current is IEnumerable nested)
+                {
+                    steps.Push(nested.GetEnumerator());
+                    continue;
+                }
+                break;
+            }
+            if (steps.Count == 0 || Frame > budget)
+            {
+                steps.Clear();
+                Game.Exit();
+            }
+        }
+
+        public T Get<T>(string name)
+        {
+            return (T)Field(name).GetValue(Game1);
+        }
+
+        public void Set(string name, object value)
+        {
+            Field(name).SetValue(Game1, value);
+        }
+
+        public object Call(string name, params object[] args)
+        {
+            return typeof(Game1).GetMethod(name, Any).Invoke(Game1, args);
+        }
+
+        static FieldInfo Field(string name)
+        {
+            return typeof(Game1).GetField(name, Any);
+        }
+
+        public int State
+        {
+            get { return Get<int>("gameState"); }
+        }
+
+        public int SubScreen
+        {
+            get { return Get<int>("subScreen"); }
+        }
+
+        public static T Member<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, Any).GetValue(o);
+        }
+
+        /// <summary>Waits until the condition holds.</summary>
+        public IEnumerable Until(Func<bool> condition)
+        {
+            while (!condition())
+            {
+                yield return null;
+            }
+        }
+
+        public IEnumerable Wait(int frames)
+        {
+            for (int i = 0; i < frames; i++)
+            {
+                yield return null;
+            }
+        }
+
+        /// <summary>Holds the buttons long enough for the game to see them, then lets go.</summary>
+        public IEnumerable Press(Buttons buttons)
+        {
+            Pad.Held = buttons;
+            yield return Wait(3);
+            Pad.Held = 0;
+            yield return Wait(3);
+        }
+
+        /// <summary>From the program's start to the title's "PRESS START!".</summary>
+        public IEnumerable ToTitle()
+        {
+            yield return Until(() => State == 1);
+        }
+    }
+}

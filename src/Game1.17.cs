@@ -280,6 +280,7 @@ namespace ETMD_NEW
         public void resetState()
         {
             usePowerCount = 0;
+            currentStage = 0;
 
             ghostCount = 0;
 

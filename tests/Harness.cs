@@ -20,6 +20,7 @@ namespace Tests
         public readonly Game1 Game1;
         public readonly VirtualPad Pad;
         public int Frame;
+        public bool ScriptDone;
         readonly int budget;
         readonly Stack<IEnumerator> steps = new Stack<IEnumerator>();
 
@@ -67,6 +68,7 @@ namespace Tests
             }
             if (steps.Count == 0 || Frame > budget)
             {
+                ScriptDone = steps.Count == 0;
                 steps.Clear();
                 Game.Exit();
             }
@@ -137,6 +139,41 @@ namespace Tests
         public IEnumerable ToTitle()
         {
             yield return Until(() => State == 1);
+        }
+
+        /// <summary>Moves the cursor to the option and presses A on it.</summary>
+        public IEnumerable Choose(int option)
+        {
+            while (Get<int>("selectedOption") != option)
+            {
+                yield return Press(Buttons.DPadDown);
+            }
+            yield return Press(Buttons.A);
+        }
+
+        public IEnumerable ToMainMenu()
+        {
+            yield return ToTitle();
+            yield return Press(Buttons.Start);
+            yield return Until(() => State == 1 && SubScreen == 5);
+        }
+
+        /// <summary>Main menu, play, the difficulty, then the hangar.</summary>
+        public IEnumerable ToHangar(int skill)
+        {
+            yield return ToMainMenu();
+            yield return Choose(1);
+            yield return Choose(skill);
+            yield return Until(() => State == 2);
+        }
+
+        /// <summary>From the hangar: READY TO GO, the sector, the quadrant, then play.</summary>
+        public IEnumerable ToLevel(int sector, int quadrant)
+        {
+            yield return Choose(6);
+            yield return Choose(sector);
+            yield return Choose(quadrant);
+            yield return Until(() => State == 20);
         }
     }
 }

@@ -4,6 +4,7 @@
 // callbacks. SaveAsync runs on a worker thread, and IsBusy is true until it ends.
 using System;
 using System.IO;
+using System.Threading;
 using System.Threading.Tasks;
 using Microsoft.Xna.Framework;
 
@@ -53,7 +54,7 @@ namespace EasyStorage
     {
         bool prompting;
         bool ready;
-        volatile bool busy;
+        int saving;
 
         public event EventHandler DeviceSelected;
         // The disk is always there, so it is never cancelled or disconnected; the events stay
@@ -73,7 +74,7 @@ namespace EasyStorage
 
         public bool IsBusy
         {
-            get { return busy; }
+            get { return Volatile.Read(ref saving) > 0; }
         }
 
         public void PromptForDevice()
@@ -108,20 +109,24 @@ namespace EasyStorage
         public void SaveAsync(string containerName, string fileName, FileAction saveAction)
         {
             string path = PathOf(containerName, fileName);
-            busy = true;
+            Interlocked.Increment(ref saving);
             Task.Run(() =>
             {
-                try
+                // Saves of one device run one at a time.
+                lock (this)
                 {
-                    Directory.CreateDirectory(Path.GetDirectoryName(path));
-                    using (FileStream stream = File.Create(path))
+                    try
                     {
-                        saveAction(stream);
+                        Directory.CreateDirectory(Path.GetDirectoryName(path));
+                        using (FileStream stream = File.Create(path))
+                        {
+                            saveAction(stream);
+                        }
                     }
-                }
-                finally
-                {
-                    busy = false;
+                    finally
+                    {
+                        Interlocked.Decrement(ref saving);
+                    }
                 }
             });
         }

@@ -1,0 +1,103 @@
+using System;
+using System.Collections;
+using System.IO;
+using ETMD_NEW;
+using Microsoft.Xna.Framework.GamerServices;
+using Microsoft.Xna.Framework.Input;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The full version's saves, in a fresh folder standing for local application data.</summary>
+    public class StorageTests : IDisposable
+    {
+        readonly string home = Path.Combine(Path.GetTempPath(), "etmd-" + Guid.NewGuid().ToString("N"));
+        readonly string saveFile;
+
+        public StorageTests()
+        {
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", home);
+            saveFile = Path.Combine(home, "ETMD_SaveGame", "saveGame");
+        }
+
+        public void Dispose()
+        {
+            Guide.SimulateTrialMode = true;
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", null);
+            if (Directory.Exists(home))
+            {
+                Directory.Delete(home, true);
+            }
+        }
+
+        static IEnumerable UntilSaved(Harness h)
+        {
+            yield return h.Until(() => !Global.SaveDevice.IsBusy);
+        }
+
+        [Fact]
+        public void FirstStartCreatesTheSaveThenTheHangarSavesAndANewGameLoadsIt()
+        {
+            Guide.SimulateTrialMode = false;
+            Harness.Run(CreateThenAutosave);
+            Assert.True(File.Exists(saveFile));
+            Harness h = Harness.Run(g => g.ToMainMenu());
+            object ship = h.Get<object>("ship1");
+            Assert.Equal(4321, Harness.Member<int>(ship, "salvage"));
+            Assert.Equal(3, Harness.Member<int>(ship, "chosenWeapon"));
+            Assert.True(h.Get<bool>("canISave"));
+        }
+
+        IEnumerable CreateThenAutosave(Harness h)
+        {
+            yield return h.ToTitle();
+            yield return h.Press(Buttons.Start);
+            yield return h.Until(() => h.SubScreen == 12);
+            Assert.False(File.Exists(saveFile));
+            yield return h.Choose(1);
+            Assert.Equal(5, h.SubScreen);
+            yield return UntilSaved(h);
+            Assert.True(File.Exists(saveFile));
+
+            yield return h.Choose(1);
+            yield return h.Choose(1);
+            object ship = h.Get<object>("ship1");
+            ship.GetType().GetField("salvage").SetValue(ship, 4321);
+            ship.GetType().GetField("chosenWeapon").SetValue(ship, 3);
+            yield return h.ToLevel(1, 1);
+            yield return h.Press(Buttons.Start);
+            Assert.Equal(50, h.State);
+            yield return h.Choose(3);
+            Assert.Equal(2, h.State);
+            yield return h.Wait(2);
+            yield return UntilSaved(h);
+            Assert.True(h.Get<bool>("autoSaved"));
+        }
+
+        [Fact]
+        public void BrokenSaveOffersToCreateOne()
+        {
+            Guide.SimulateTrialMode = false;
+            Directory.CreateDirectory(Path.GetDirectoryName(saveFile));
+            File.WriteAllText(saveFile, "2\n1\nbroken\n");
+            Harness.Run(g => Broken(g));
+        }
+
+        static IEnumerable Broken(Harness h)
+        {
+            yield return h.ToTitle();
+            yield return h.Press(Buttons.Start);
+            yield return h.Until(() => h.SubScreen != 3 && h.SubScreen != 4);
+            Assert.Equal(12, h.SubScreen);
+            Assert.Equal(2, h.Get<int>("numberOfOptions"));
+        }
+
+        [Fact]
+        public void TrialWritesNothing()
+        {
+            Harness h = Harness.Run(g => g.ToMainMenu());
+            Assert.False(h.Get<bool>("canISave"));
+            Assert.False(Directory.Exists(home));
+        }
+    }
+}

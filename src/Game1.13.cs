@@ -440,7 +440,7 @@ namespace ETMD_NEW
                             ship1.salvage -= (ship1.powerMax + 10) * 3;
                             ship1.powerMax += 10;
                         }
-                        if (selectedOption == 3 && ship1.salvage >= (ship1.powerGain + ship1.powerGain + 1) * 500)
+                        if (selectedOption == 3 && ship1.salvage >= (ship1.powerGain + ship1.powerGain + 1) * 1000)
                         {
                             ship1.salvage -= (ship1.powerGain + ship1.powerGain + 1) * 1000;
                             ship1.powerGain++;

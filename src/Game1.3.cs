@@ -187,8 +187,8 @@ namespace ETMD_NEW
             }
 
             // Module pickers (setup subScreens above 10) use a single column starting at y 100. It
-            // sits higher than the main menus because the text block on those screens starts at y
-            // 208.
+            // sits higher than the main menus because their list text starts 3 pixels below, at y
+            // 103.
             if ((gameState == 2) && (subScreen > 10))
             {
                 if (OptionButtonsDrawn == false)
@@ -441,12 +441,12 @@ namespace ETMD_NEW
                                 l = l / 10;
                                 // The level shown here is also damage / 10, the same as on the
                                 // ship screen. A damage of 20 gives LV2.
-                                CentreText(ship1.zWeaponName[i + 1] + " LV" + l.ToString(), 400 + (i * 36), 390);
+                                CentreText(ship1.zWeaponName[i + 1] + " LV" + l.ToString(), 103 + (i * 36), 390);
                             }
 
                             if (ship1.zWeaponDamage[i + 1] < 1)
                             {
-                                CentreText("WEAPON LOCKED!", 400 + (i * 36), 390);
+                                CentreText("WEAPON LOCKED!", 103 + (i * 36), 390);
                             }
                         }
 
@@ -459,12 +459,12 @@ namespace ETMD_NEW
                             {
                                 int l = ship1.zWeaponDamage[i + 10];
                                 l = l / 10;
-                                CentreText(ship1.zWeaponName[i + 10] + " LV" + l.ToString(), 400 + (i * 36), 890);
+                                CentreText(ship1.zWeaponName[i + 10] + " LV" + l.ToString(), 103 + (i * 36), 890);
                             }
 
                             if (ship1.zWeaponDamage[i + 10] < 1)
                             {
-                                CentreText("WEAPON LOCKED!", 400 + (i * 36), 890);
+                                CentreText("WEAPON LOCKED!", 103 + (i * 36), 890);
                             }
                         }
                     }
@@ -553,12 +553,12 @@ namespace ETMD_NEW
                             if (ship1.zSideDam[i + 1] > 0)
                             {
                                 modLevel = GetModLevel(3, i + 1, ship1.zSideDam[i + 1]);
-                                CentreText(ship1.zSidearmName[i + 1] + " LV " + modLevel.ToString(), 400 + (i * 36), 390);
+                                CentreText(ship1.zSidearmName[i + 1] + " LV " + modLevel.ToString(), 103 + (i * 36), 390);
                             }
 
                             if (ship1.zSideDam[i + 1] < 1)
                             {
-                                CentreText("SIDEARM LOCKED!", 400 + (i * 36), 390);
+                                CentreText("SIDEARM LOCKED!", 103 + (i * 36), 390);
                             }
                         }
 
@@ -569,12 +569,12 @@ namespace ETMD_NEW
                             if (ship1.zSideDam[i + 7] > 0)
                             {
                                 modLevel = GetModLevel(3, i + 7, ship1.zSideDam[i + 7]);
-                                CentreText(ship1.zSidearmName[i + 7] + " LV " + modLevel.ToString(), 400 + (i * 36), 890);
+                                CentreText(ship1.zSidearmName[i + 7] + " LV " + modLevel.ToString(), 103 + (i * 36), 890);
                             }
 
                             if (ship1.zSideDam[i + 7] < 1)
                             {
-                                CentreText("SIDEARM LOCKED!", 400 + (i * 36), 890);
+                                CentreText("SIDEARM LOCKED!", 103 + (i * 36), 890);
                             }
                         }
 
@@ -588,9 +588,9 @@ namespace ETMD_NEW
                     }
                 }
 
-                // Offensive module picker for the X button. Rows start at y 208 at 36-pixel
+                // Offensive module picker for the X button. Rows start at y 103 at 36-pixel
                 // spacing, so they line up with the single-column buttons that start at y 100 plus
-                // the text offset used on these screens.
+                // the 3-pixel text offset used in every menu.
                 if ((subScreen == 11) && (gameState != 5))
                 {
                     CentreText("CHOOSE OFFENSIVE MODULE FOR BUTTON 'X'", 500, 640);
@@ -605,21 +605,21 @@ namespace ETMD_NEW
                         if (ship1.zOffenseLevel[i] > 0)
                         {
                             modLevel = GetModLevel(1, i, ship1.zOffenseLevel[i]);
-                            CentreText(ship1.zOffenseName[i] + " LV " + modLevel.ToString(), 208 + (i * 36), 640);
+                            CentreText(ship1.zOffenseName[i] + " LV " + modLevel.ToString(), 103 + (i * 36), 640);
                         }
 
                         // Index 0 is excluded so that NONE is never labelled locked, even though
                         // its level is not above 0.
                         if ((ship1.zOffenseLevel[i] < 1) && (i > 0))
                         {
-                            CentreText("MODULE LOCKED!", 208 + (i * 36), 640);
+                            CentreText("MODULE LOCKED!", 103 + (i * 36), 640);
                         }
 
                         // If entry 0 ever has a level above 0, both its name and NONE are drawn on
                         // the same row.
                         if (i == 0)
                         {
-                            CentreText("NONE", 208 + (i * 36), 640);
+                            CentreText("NONE", 103 + (i * 36), 640);
                         }
                     }
 
@@ -676,17 +676,17 @@ namespace ETMD_NEW
                         if (ship1.zOffenseLevel[i] > 0)
                         {
                             modLevel = GetModLevel(1, i, ship1.zOffenseLevel[i]);
-                            CentreText(ship1.zOffenseName[i] + " LV " + modLevel.ToString(), 208 + (i * 36), 640);
+                            CentreText(ship1.zOffenseName[i] + " LV " + modLevel.ToString(), 103 + (i * 36), 640);
                         }
 
                         if ((ship1.zOffenseLevel[i] < 1) && (i > 0))
                         {
-                            CentreText("MODULE LOCKED!", 208 + (i * 36), 640);
+                            CentreText("MODULE LOCKED!", 103 + (i * 36), 640);
                         }
 
                         if (i == 0)
                         {
-                            CentreText("NONE", 208 + (i * 36), 640);
+                            CentreText("NONE", 103 + (i * 36), 640);
                         }
                     }
 
@@ -740,17 +740,17 @@ namespace ETMD_NEW
                         if (ship1.zDefenseLevel[i] > 0)
                         {
                             modLevel = GetModLevel(2, i, ship1.zDefenseLevel[i]);
-                            CentreText(ship1.zDefenseName[i] + " LV " + modLevel.ToString(), 208 + (i * 36), 640);
+                            CentreText(ship1.zDefenseName[i] + " LV " + modLevel.ToString(), 103 + (i * 36), 640);
                         }
 
                         if ((ship1.zDefenseLevel[i] < 1) && (i > 0))
                         {
-                            CentreText("MODULE LOCKED!", 208 + (i * 36), 640);
+                            CentreText("MODULE LOCKED!", 103 + (i * 36), 640);
                         }
 
                         if (i == 0)
                         {
-                            CentreText("NONE", 208 + (i * 36), 640);
+                            CentreText("NONE", 103 + (i * 36), 640);
                         }
                     }
 
@@ -809,17 +809,17 @@ namespace ETMD_NEW
                         if (ship1.zDefenseLevel[i] > 0)
                         {
                             modLevel = GetModLevel(2, i, ship1.zDefenseLevel[i]);
-                            CentreText(ship1.zDefenseName[i] + " LV " + modLevel.ToString(), 208 + (i * 36), 640);
+                            CentreText(ship1.zDefenseName[i] + " LV " + modLevel.ToString(), 103 + (i * 36), 640);
                         }
 
                         if ((ship1.zDefenseLevel[i] < 1) && (i > 0))
                         {
-                            CentreText("MODULE LOCKED!", 208 + (i * 36), 640);
+                            CentreText("MODULE LOCKED!", 103 + (i * 36), 640);
                         }
 
                         if (i == 0)
                         {
-                            CentreText("NONE", 208 + (i * 36), 640);
+                            CentreText("NONE", 103 + (i * 36), 640);
                         }
                     }
 

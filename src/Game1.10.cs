@@ -354,9 +354,8 @@ namespace ETMD_NEW
                             // type is a fixed 2 instead of the stage's enemyHitType. Movement
                             // comes only from the velocity vector.
                             en.Spawn(new Vector2(xvar, -72), new Vector2(xspeed, 0), 0 , baddySprites[theLevels[currentStage].enemySprite[enNo]], theLevels[currentStage].enemyHealth[enNo], theLevels[currentStage].enemyMove[enNo], 2, theLevels[currentStage].enemyColDam[enNo], theLevels[currentStage].enemyShootType[enNo], theLevels[currentStage].enemyShootRate[enNo], theLevels[currentStage].enemyPoints[enNo]);
-                            // The condition checks baddy[90], but the wall test that follows is
-                            // made against baddy[98].
-                            if (baddy[90].alive)
+                            // The wall test is made against baddy[98] while it is alive.
+                            if (baddy[98].alive)
                             {
                                 bool hasHit = en.hasHitWall(baddy[98]);
                                 if (hasHit)
@@ -373,10 +372,8 @@ namespace ETMD_NEW
                         {
 
                             currentNumberOnScreen = currentNumberOnScreen + 1;
-                            // en.speed is read before Spawn runs, so the vertical velocity uses
-                            // the speed this slot held from its earlier life, not the speed of
-                            // this stage.
-                            en.Spawn(new Vector2(random.Next(1240), -60), new Vector2(0, en.speed), theLevels[currentStage].enemySpeed[enNo], baddySprites[theLevels[currentStage].enemySprite[enNo]], theLevels[currentStage].enemyHealth[enNo], theLevels[currentStage].enemyMove[enNo], theLevels[currentStage].enemyHitType[enNo], theLevels[currentStage].enemyColDam[enNo], theLevels[currentStage].enemyShootType[enNo], theLevels[currentStage].enemyShootRate[enNo], theLevels[currentStage].enemyPoints[enNo]);
+                            // The vertical velocity is the stage's speed for this enemy.
+                            en.Spawn(new Vector2(random.Next(1240), -60), new Vector2(0, theLevels[currentStage].enemySpeed[enNo]), theLevels[currentStage].enemySpeed[enNo], baddySprites[theLevels[currentStage].enemySprite[enNo]], theLevels[currentStage].enemyHealth[enNo], theLevels[currentStage].enemyMove[enNo], theLevels[currentStage].enemyHitType[enNo], theLevels[currentStage].enemyColDam[enNo], theLevels[currentStage].enemyShootType[enNo], theLevels[currentStage].enemyShootRate[enNo], theLevels[currentStage].enemyPoints[enNo]);
                             en.bloodType = 1;
                         }
 

@@ -16,6 +16,9 @@ namespace ETMD_NEW {
                 // nothing.
                 if (theLevels[currentStage].enemyMove[a] > 79)
                 {
+                    // Boss fire rates are set by the game's skill level.
+                    baddy[a + 90].skillLevel = skillLevel;
+
                     // G Woo Boss
 
                     if (theLevels[currentStage].enemyMove[a] == 81)

@@ -23,6 +23,7 @@ namespace Tests
         public bool ScriptDone;
         readonly int budget;
         readonly Stack<IEnumerator> steps = new Stack<IEnumerator>();
+        static readonly List<Game1> games = new List<Game1>();
 
         Harness(Game1 game, VirtualPad pad, int budget)
             : base(game)
@@ -42,7 +43,9 @@ namespace Tests
             // Test-only speed: the game counts frames, not time.
             game.IsFixedTimeStep = false;
             h.steps.Push(script(h).GetEnumerator());
-            // The game is not disposed: that shuts OpenAL down for the next game of the process.
+            // The game is neither disposed nor finalized: that shuts OpenAL and its window down
+            // under the next game of the process.
+            games.Add(game);
             game.Run();
             Xunit.Assert.True(h.Frame <= h.budget, "frame budget spent at frame " + h.Frame);
             return h;
@@ -102,6 +105,43 @@ namespace Tests
         public int SubScreen
         {
             get { return Get<int>("subScreen"); }
+        }
+
+        public PlayerShip Ship
+        {
+            get { return Get<PlayerShip>("ship1"); }
+        }
+
+        public enemy[] Baddy
+        {
+            get { return Get<enemy[]>("baddy"); }
+        }
+
+        /// <summary>Starts the level as the quadrant list does, from the hangar.</summary>
+        public IEnumerable LoadLevel(int number)
+        {
+            Set("levelNumber", number);
+            Set("gameState", 3);
+            yield return Until(() => State == 20);
+        }
+
+        /// <summary>Ends the stage before the level's boss stage (its last stage if it has no
+        /// boss), so the level moves on to it as its stage count runs out.</summary>
+        public IEnumerable ToBossStage()
+        {
+            level[] stages = Get<level[]>("theLevels");
+            int boss = Get<int>("lastStage");
+            for (int i = 0; i <= Get<int>("lastStage"); i++)
+            {
+                if (stages[i].bossEnemy < 99)
+                {
+                    boss = i;
+                    break;
+                }
+            }
+            Set("currentStage", boss - 1);
+            Set("CDstage", 1);
+            yield return Until(() => Get<int>("currentStage") == boss);
         }
 
         public static T Member<T>(object o, string name)

@@ -42,9 +42,8 @@ namespace Tests
             Harness.Run(CreateThenAutosave);
             Assert.True(File.Exists(saveFile));
             Harness h = Harness.Run(g => g.ToMainMenu());
-            object ship = h.Get<object>("ship1");
-            Assert.Equal(4321, Harness.Member<int>(ship, "salvage"));
-            Assert.Equal(3, Harness.Member<int>(ship, "chosenWeapon"));
+            Assert.Equal(4321, h.Ship.salvage);
+            Assert.Equal(3, h.Ship.chosenWeapon);
             Assert.True(h.Get<bool>("canISave"));
         }
 
@@ -61,9 +60,8 @@ namespace Tests
 
             yield return h.Choose(1);
             yield return h.Choose(1);
-            object ship = h.Get<object>("ship1");
-            ship.GetType().GetField("salvage").SetValue(ship, 4321);
-            ship.GetType().GetField("chosenWeapon").SetValue(ship, 3);
+            h.Ship.salvage = 4321;
+            h.Ship.chosenWeapon = 3;
             yield return h.ToLevel(1, 1);
             yield return h.Press(Buttons.Start);
             Assert.Equal(50, h.State);

@@ -168,7 +168,7 @@ namespace ETMD_NEW
             // This runs before the subScreen checks, so a move made this frame decides which
             // branch handles the A press.
             optionScreenMove();
-            if (subScreen == 3 || subScreen == 4 || subScreen == 5 || subScreen == 6)
+            if (subScreen == 2 || subScreen == 3 || subScreen == 4 || subScreen == 5 || subScreen == 6)
             {
                 if (nowGPState.Buttons.A == ButtonState.Pressed)
                 {
@@ -176,7 +176,12 @@ namespace ETMD_NEW
                     // button therefore confirms once, not once per frame.
                     if (lastGPState.Buttons.A == ButtonState.Released)
                     {
-
+                        // The engine speed (subScreen 2) is only applied when an option below 6
+                        // is selected.
+                        if (subScreen == 2 && selectedOption < 6)
+                        {
+                            ship1.maxSpeed = zEngineSpeed;
+                        }
 
                         musicController.musicActivated = false;
 
@@ -224,51 +229,6 @@ namespace ETMD_NEW
                     }
                 }
             }
-
-
-            // The block above only ever sets subScreen to 1, so an A press handled there is not
-            // handled again here in the same frame.
-            if (subScreen == 2)
-            {
-                if (nowGPState.Buttons.A == ButtonState.Pressed)
-                {
-                    if (lastGPState.Buttons.A == ButtonState.Released)
-                    {
-                        // The engine speed is only applied when an option below 6 is selected.
-                        if (selectedOption < 6)
-                        {
-                            // This path does not call lockLevelCheck or restart the title music.
-                            // It returns straight to the menu state.
-                            ship1.maxSpeed = zEngineSpeed;
-                        }
-                        musicController.musicActivated = false;
-
-                        numPrizes--;
-                        if (numPrizes < 1)
-                        {
-                            gameState = 2;
-                            resetState();
-                            subScreen = 1;
-                            numberOfOptions = 6;
-                            selectedOption = 1;
-                            // Returning here skips the rest of the method once the last prize is
-                            // used.
-                            return;
-                        }
-                        else
-                        {
-                            prizeType = 0;
-                            prizeGiven = false;
-                            gameState = 4;
-                        }
-
-                    }
-                }
-
-
-            }
-
-
 
 
         }

@@ -491,9 +491,9 @@ namespace ETMD_NEW
         }
 
         /// <summary>
-        /// Rebuilds all tables as in the constructor and clears unlock and completion flags, but
-        /// leaves skillBeaten as it was. Any entry added to the constructor tables must be added
-        /// here as well.
+        /// Rebuilds all tables as in the constructor and clears unlock and completion flags,
+        /// skillBeaten included. Any entry added to the constructor tables must be added here as
+        /// well.
         /// </summary>
         public void reset()
         {
@@ -558,6 +558,7 @@ namespace ETMD_NEW
                 unlockSector3[i] = false;
                 unlockSector4[i] = false;
                 unlockSector5[i] = false;
+                skillBeaten[i] = false;
             }
             for (int i = 0; i < 101; i++)
             {

@@ -117,9 +117,11 @@ namespace Tests
             get { return Get<enemy[]>("baddy"); }
         }
 
-        /// <summary>Starts the level as the quadrant list does, from the hangar.</summary>
+        /// <summary>From the hangar: READY TO GO, then the level starts as the quadrant list
+        /// starts it.</summary>
         public IEnumerable LoadLevel(int number)
         {
+            yield return Choose(6);
             Set("levelNumber", number);
             Set("gameState", 3);
             yield return Until(() => State == 20);
@@ -195,7 +197,12 @@ namespace Tests
         {
             yield return ToTitle();
             yield return Press(Buttons.Start);
-            yield return Until(() => State == 1 && SubScreen == 5);
+            yield return Until(() => State == 1 && (SubScreen == 5 || SubScreen == 12));
+            if (SubScreen == 12)
+            {
+                // The full version with no save yet: go on without one.
+                yield return Choose(2);
+            }
         }
 
         /// <summary>Main menu, play, the difficulty, then the hangar.</summary>

@@ -168,6 +168,7 @@ namespace Tests
 
         static IEnumerable Guardians(Harness h)
         {
+            yield return h.ToHangar(1);
             yield return h.LoadLevel(5);
             enemy walkway = h.Baddy[98];
             h.Call("updateSpawnFoe", 0);
@@ -207,6 +208,7 @@ namespace Tests
 
         static IEnumerable Runships(Harness h)
         {
+            yield return h.ToHangar(1);
             yield return h.LoadLevel(10);
             // Stage 1 of level 10 sends runships from slot 0.
             h.Set("currentStage", 1);

@@ -8,26 +8,13 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The full version's saves, in a fresh folder standing for local application data.</summary>
-    public class StorageTests : IDisposable
+    public class StorageTests : FullVersion
     {
-        readonly string home = Path.Combine(Path.GetTempPath(), "etmd-" + Guid.NewGuid().ToString("N"));
         readonly string saveFile;
 
         public StorageTests()
         {
-            Environment.SetEnvironmentVariable("XDG_DATA_HOME", home);
             saveFile = Path.Combine(home, "ETMD_SaveGame", "saveGame");
-        }
-
-        public void Dispose()
-        {
-            Guide.SimulateTrialMode = true;
-            Environment.SetEnvironmentVariable("XDG_DATA_HOME", null);
-            if (Directory.Exists(home))
-            {
-                Directory.Delete(home, true);
-            }
         }
 
         static IEnumerable UntilSaved(Harness h)
@@ -38,7 +25,6 @@ namespace Tests
         [Fact]
         public void FirstStartCreatesTheSaveThenTheHangarSavesAndANewGameLoadsIt()
         {
-            Guide.SimulateTrialMode = false;
             Harness.Run(CreateThenAutosave);
             Assert.True(File.Exists(saveFile));
             Harness h = Harness.Run(g => g.ToMainMenu());
@@ -75,7 +61,6 @@ namespace Tests
         [Fact]
         public void BrokenSaveOffersToCreateOne()
         {
-            Guide.SimulateTrialMode = false;
             Directory.CreateDirectory(Path.GetDirectoryName(saveFile));
             File.WriteAllText(saveFile, "2\n1\nbroken\n");
             Harness.Run(g => Broken(g));
@@ -93,6 +78,7 @@ namespace Tests
         [Fact]
         public void TrialWritesNothing()
         {
+            Guide.SimulateTrialMode = true;
             Harness h = Harness.Run(g => g.ToMainMenu());
             Assert.False(h.Get<bool>("canISave"));
             Assert.False(Directory.Exists(home));

@@ -1,3 +1,4 @@
+using System;
 using System.Collections;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.GamerServices;
@@ -8,6 +9,21 @@ namespace Tests
 {
     public class MenuTests
     {
+        /// <summary>Runs a script that changes the profile on pad one, then signs the stand-in's
+        /// profile back in.</summary>
+        static void RunThenRestoreProfile(Func<Harness, IEnumerable> script)
+        {
+            SignedInGamer profile = Gamer.SignedInGamers[PlayerIndex.One];
+            try
+            {
+                Harness.Run(script);
+            }
+            finally
+            {
+                Gamer.SignedInGamers[PlayerIndex.One] = profile;
+            }
+        }
+
         [Fact]
         public void StartWithProfileOpensTrialMainMenuWithSavingOff()
         {
@@ -21,16 +37,11 @@ namespace Tests
         [Fact]
         public void NoProfileScreenContinuesWithoutSavingOrGoesBack()
         {
-            SignedInGamer profile = Gamer.SignedInGamers[PlayerIndex.One];
-            Gamer.SignedInGamers[PlayerIndex.One] = null;
-            try
+            RunThenRestoreProfile(h =>
             {
-                Harness.Run(NoProfile);
-            }
-            finally
-            {
-                Gamer.SignedInGamers[PlayerIndex.One] = profile;
-            }
+                Gamer.SignedInGamers[PlayerIndex.One] = null;
+                return NoProfile(h);
+            });
         }
 
         static IEnumerable NoProfile(Harness h)
@@ -107,15 +118,7 @@ namespace Tests
         [Fact]
         public void SignOutInHangarReturnsToTitle()
         {
-            SignedInGamer profile = Gamer.SignedInGamers[PlayerIndex.One];
-            try
-            {
-                Harness.Run(SignOut);
-            }
-            finally
-            {
-                Gamer.SignedInGamers[PlayerIndex.One] = profile;
-            }
+            RunThenRestoreProfile(SignOut);
         }
 
         static IEnumerable SignOut(Harness h)
@@ -130,20 +133,11 @@ namespace Tests
         [Fact]
         public void AnotherGamerInPlayReturnsToTitleAndTheNextLevelStartsAtStageZero()
         {
-            SignedInGamer profile = Gamer.SignedInGamers[PlayerIndex.One];
-            try
-            {
-                Harness.Run(OtherGamer);
-            }
-            finally
-            {
-                Gamer.SignedInGamers[PlayerIndex.One] = profile;
-            }
+            RunThenRestoreProfile(OtherGamer);
         }
 
         static IEnumerable OtherGamer(Harness h)
         {
-            SignedInGamer profile = Gamer.SignedInGamers[PlayerIndex.One];
             yield return h.ToHangar(1);
             yield return h.ToLevel(1, 1);
             yield return h.Until(() => h.Get<int>("currentStage") > 0);

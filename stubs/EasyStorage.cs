@@ -17,11 +17,9 @@ namespace EasyStorage
 
     public static class EasyStorageSettings
     {
-        public static Language[] SupportedLanguages = { Language.English };
-
+        // Choosing the disk shows no prompt, so there is no text to translate.
         public static void SetSupportedLanguages(params Language[] languages)
         {
-            SupportedLanguages = languages;
         }
     }
 
@@ -141,15 +139,12 @@ namespace EasyStorage
     }
 
     /// <summary>
-    /// The save device of one player's pad.
+    /// The save device of one player's pad; every pad saves to the same disk.
     /// </summary>
     public class PlayerSaveDevice : SaveDevice
     {
-        public PlayerIndex Player;
-
         public PlayerSaveDevice(PlayerIndex player)
         {
-            Player = player;
         }
     }
 }

@@ -142,8 +142,6 @@ namespace Tests
         static IEnumerable EngineLast(Harness h)
         {
             yield return h.ToHangar(1);
-            // An engine slower than the 5 that level 1's prize budget buys.
-            h.Ship.maxSpeed = 4;
             yield return BeatLevel(h, 1);
             for (int left = 2; left > 0; left--)
             {
@@ -152,7 +150,9 @@ namespace Tests
                 yield return h.Until(() => h.Get<int>("numPrizes") == left);
                 h.Pad.Held = 0;
             }
-            // The last prize is rolled as an engine.
+            // The last prize is rolled as an engine, faster than the ship's: level 1's prize
+            // budget buys 5.
+            h.Ship.maxSpeed = 4;
             h.Set("prizeType", 2);
             yield return h.Wait(3);
             yield return h.Until(() => h.State == 5);

@@ -186,9 +186,9 @@ namespace ETMD_NEW
                 }
             }
 
-            // Module pickers (setup subScreens above 10) use a single column starting at y 100. It
-            // sits higher than the main menus because their list text starts 3 pixels below, at y
-            // 103.
+            // Module pickers (setup subScreens above 10) use a single column starting at y 100,
+            // above the instruction lines from y 500; their list text is drawn 3 pixels lower, at
+            // y 103.
             if ((gameState == 2) && (subScreen > 10))
             {
                 if (OptionButtonsDrawn == false)

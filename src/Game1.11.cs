@@ -225,7 +225,7 @@ namespace ETMD_NEW
 					
 					// Code for when the shield is activated to protect against collisions.
 					
-					if (shieldActive == true && rectangle3.Intersects(rectangle2) == true && enemy1.hitBoxType < 20)
+					if (shieldActive == true && enemy1.alive == true && rectangle3.Intersects(rectangle2) == true && enemy1.hitBoxType < 20)
 					{
 						enemy1.Destroy();
 						bangbang[bangCount] = new Explosion(enemy1.position, enemy1.sprite.Width, enemy1.sprite.Height);
@@ -265,7 +265,7 @@ namespace ETMD_NEW
 					
 					// The ice queen check uses the enlarged rectangle for ship contact only; the
 					// shield test above has already used the normal one.
-					if (rectangle1.Intersects(rectangle2) == true && enemy1.collisionDamage > 0 && playerDying == false)
+					if (enemy1.alive == true && rectangle1.Intersects(rectangle2) == true && enemy1.collisionDamage > 0 && playerDying == false)
 					{
 						if (enemy1.hitBoxType < 20)
 						{

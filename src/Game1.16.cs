@@ -137,9 +137,9 @@ namespace ETMD_NEW
                 // This rolls a category from 2 to 6, which covers engine, weapon, offense, defense
                 // and sidearm. Salvage (1) is never rolled directly.
                 prizeType = random.Next(5) + 2;
-                // With sideType 5 the rolled category is replaced by ship1.sideDam. A value
-                // outside 1 to 6 matches no branch below, so no prize is set in this call.
-                if (ship1.sideType == 5)
+                // With sideType 5 the rolled category is replaced by ship1.sideDam when it names
+                // one, 1 to 6; any other value keeps the roll.
+                if (ship1.sideType == 5 && ship1.sideDam >= 1 && ship1.sideDam <= 6)
                 {
                     prizeType = ship1.sideDam;
                 }

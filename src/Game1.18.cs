@@ -411,7 +411,7 @@ namespace ETMD_NEW {
             theLevels[17].enemySprite[0] = 11;
             // The boss is slot 0 and is the only slot, so enemyTypes is 1.
             theLevels[17].bossEnemy = 0;
-            theLevels[17].levelLength = GS_SPLASH;
+            theLevels[17].levelLength = 60;
             theLevels[17].enemyTypes = 1;
 
             // The world ends after stage 17, the boss.

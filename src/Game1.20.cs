@@ -293,9 +293,7 @@ namespace ETMD_NEW
             // bossEnemy names slot 0 of this stage, the SpawnBossUfo2 entry, as the boss. Moving
             // the boss to another slot means changing this number too.
             theLevels[17].bossEnemy = 0;
-            // The boss stage length takes the value of the GS_SPLASH constant rather than a
-            // literal. Changing that constant changes how long this stage runs.
-            theLevels[17].levelLength = GS_SPLASH;
+            theLevels[17].levelLength = 60;
             theLevels[17].enemyTypes = 2;
             // lastStage must match the index of the boss stage. Otherwise the campaign ends early,
             // or it runs into the empty slots 18 and 19.
@@ -571,8 +569,7 @@ namespace ETMD_NEW
             theLevels[17].enemySprite[1] = 12;
             // Slot 0, the SpawnBoss11 entry, is the boss.
             theLevels[17].bossEnemy = 0;
-            // As in makeLev10, the boss stage length is the value of GS_SPLASH.
-            theLevels[17].levelLength = GS_SPLASH;
+            theLevels[17].levelLength = 60;
             theLevels[17].enemyTypes = 2;
             // This must stay equal to the boss stage index, 17.
             lastStage = 17;

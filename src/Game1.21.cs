@@ -714,8 +714,8 @@ namespace ETMD_NEW
 theLevels[17].bossEnemy = 0;
             // This boss stage lasts 100, longer than the 60 in makeLev12.
             theLevels[17].levelLength = 100;
-            // enemyTypes is 1 even though slot 1 was filled above. Only slot 0 is counted, so the
-            // slot-1 setup falls outside the count.
+            // enemyTypes is 1 even though slot 1 was filled above: slot 1 is the template for the
+            // missiles the boss releases at attack type 105, not a wave of its own.
             theLevels[17].enemyTypes =1;
             // This must match the index of the boss stage, 17.
             lastStage = 17;

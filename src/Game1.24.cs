@@ -347,9 +347,7 @@ namespace ETMD_NEW
             theLevels[17].enemySprite[0] = 11;
             theLevels[17].enemySprite[1] = 12;
             theLevels[17].bossEnemy = 0;
-            // This stage's length comes from the constant GS_SPLASH rather than a literal like the
-            // other stages.
-            theLevels[17].levelLength = GS_SPLASH;
+            theLevels[17].levelLength = 60;
             theLevels[17].enemyTypes = 2;
             // This marks stage 17, the boss stage, as the final one. It has to stay in step with
             // the highest index filled above.

@@ -516,7 +516,7 @@ namespace ETMD_NEW
                                     shieldActive = true;
                                     ship1.powerCharge -= ship1.defenseCost2;
                                     shieldCount = 0;
-                                    shieldDuration = ship1.defenseLevel2 * GS_PAUSED;
+                                    shieldDuration = ship1.defenseLevel2 * 50;
                                 }
                                 if (ship1.defenseType2 == 2)
                                 {

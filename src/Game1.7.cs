@@ -16,8 +16,8 @@ namespace ETMD_NEW
 			Microsoft.Xna.Framework.Rectangle rectangle = new Microsoft.Xna.Framework.Rectangle(((int)baddy[90].position.X + 110), (((int)baddy[90].position.Y) - 105), 90, 90);
 			Microsoft.Xna.Framework.Rectangle hitRectangle = new Microsoft.Xna.Framework.Rectangle(0, 0, 0, 0);
 			bool spawnNew = true;
-			// Only slots 0-88 are checked for blocking spheres, so baddy[90] itself never counts.
-			for (num = 0; num < 89; num++)
+			// Slots 0-89 are checked for blocking spheres, so baddy[90] itself never counts.
+			for (num = 0; num < 90; num++)
 			{
 				if (baddy[num].alive && baddy[num].attackType == -1)
 				{

@@ -443,12 +443,11 @@ namespace ETMD_NEW
             }
             catch
             {
-
+                throw;
             }
 
-            // The gamer services component is added after the try block, so it is registered even
-            // if content loading above failed. Guide.IsTrialMode is read earlier, before this
-            // component exists.
+            // The gamer services component is added after the try block. Guide.IsTrialMode is read
+            // earlier, before this component exists.
             base.Components.Add(new GamerServicesComponent(this));
 
 
@@ -532,8 +531,7 @@ namespace ETMD_NEW
             spriteBatch = new SpriteBatch(GraphicsDevice);
 
          
-            // titleBack is created in Initialize; if that try block failed before creating it,
-            // this line throws a null reference.
+            // titleBack is created in Initialize.
             titleBack.sprite = this.Content.Load<Texture2D>("BGT//titleback2");
 
             wepSelBack = new OBJ_BackGround();
@@ -543,8 +541,7 @@ namespace ETMD_NEW
             puPower = this.Content.Load<Texture2D>("Sprites//puPower");
             puSalv10 = this.Content.Load<Texture2D>("Sprites//puSalv10");
 
-            // optionButton is created near the end of the Initialize try block, so it is null here
-            // if any earlier load in that block threw.
+            // optionButton is created near the end of the Initialize try block.
             optionButton.sprite = this.Content.Load<Texture2D>("BGT//optionBar");
 
             bossbar1 = this.Content.Load<Texture2D>("BOSS//bossBar1");

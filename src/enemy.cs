@@ -429,8 +429,8 @@ namespace ETMD_NEW
                     }
                     // seed = 0 means retreat
 
-                    // refuse to go down too slow
-                    if (velocity.Y < 1f)
+                    // refuse to go down too slow, unless it has just turned to patrol or retreat
+                    if (attackType == 14 && velocity.Y < 1f)
                     {
                         velocity.Y = speed;
                     }

@@ -58,6 +58,10 @@ namespace Tests
         static IEnumerable Level1(Harness h)
         {
             yield return h.ToHangar(1);
+            // A type-5 sidearm picks the prize kind by its damage; 10 names none, so the roll
+            // stands.
+            h.Ship.zSideType[h.Ship.chosenSid] = 5;
+            h.Ship.zSideDam[h.Ship.chosenSid] = 10;
             yield return BeatLevel(h, 1);
             Assert.Equal(4, h.State);
             Assert.Equal(3, h.Get<int>("numPrizes"));

@@ -56,6 +56,32 @@ namespace Tests
         }
 
         [Fact]
+        public void TheShieldDestroysAnEnemyWithoutTheShipTakingItsHit()
+        {
+            Harness.Run(Shield);
+        }
+
+        static IEnumerable Shield(Harness h)
+        {
+            yield return h.ToHangar(1);
+            yield return h.ToLevel(1, 1);
+            yield return h.Until(() => h.Baddy.Any(e => e.alive && e.attackType < 80 && e.hitBoxType < 20 && e.collisionDamage > 0));
+            enemy target = h.Baddy.First(e => e.alive && e.attackType < 80 && e.hitBoxType < 20 && e.collisionDamage > 0);
+            foreach (BadBullet b in h.Get<BadBullet[]>("enemyBullets"))
+            {
+                b.alive = false;
+            }
+            h.Set("shieldActive", true);
+            h.Set("shieldCount", 0);
+            h.Set("shieldDuration", 1000);
+            int health = h.Ship.health;
+            target.position = h.Ship.position;
+            yield return h.Wait(2);
+            Assert.False(target.alive);
+            Assert.Equal(health, h.Ship.health);
+        }
+
+        [Fact]
         public void DeathReturnsToTheHangar()
         {
             Harness.Run(Death);
@@ -222,6 +248,19 @@ namespace Tests
             h.Call("updateSpawnFoe", 0);
             enemy runship = h.Baddy.First(e => e.alive);
             Assert.Equal(stage.enemySpeed[0], runship.velocity.Y);
+
+            // Below Y 36 seed 1 turns it to patrol sideways, and below Y 400 it climbs back.
+            runship.position = new Vector2(600, 36);
+            runship.seed = 1;
+            runship.Update(h.Ship.position, 0);
+            Assert.Equal(15, runship.attackType);
+            Assert.Equal(0, runship.velocity.Y);
+            runship.attackType = 14;
+            runship.position = new Vector2(600, 401);
+            runship.seed = 50;
+            runship.Update(h.Ship.position, 0);
+            Assert.Equal(18, runship.attackType);
+            Assert.Equal(-runship.speed, runship.velocity.Y);
             yield return null;
         }
     }

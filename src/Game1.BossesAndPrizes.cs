@@ -1234,7 +1234,7 @@ namespace ETMD_NEW
                             lockLevelCheck();
                             if (gameState != GS_COMPLETE)
                             {
-                                gameState = 2;
+                                gameState = GS_WEAPONSELECT;
                                 resetState();
                                 subScreen = 1;
                                 // This sets up the six-option menu shown on subScreen 1.
@@ -1250,7 +1250,7 @@ namespace ETMD_NEW
                         // category. Clearing prizeGiven makes that call produce a prize again.
                         prizeType = 0;
                         prizeGiven = false;
-                        gameState = 4;
+                        gameState = GS_LEVELCOMPLETENOPRIZE;
                     }
                 }
             }

@@ -371,7 +371,7 @@ namespace ETMD_NEW
 					prizeType = 0;
 					numPrizes = 3;
 
-					gameState = 4;
+					gameState = GS_LEVELCOMPLETENOPRIZE;
 				}
 				
 				// The new stage's length is loaded after any wrap, so it always reads a valid
@@ -401,7 +401,7 @@ namespace ETMD_NEW
 				prizeType = 0;
 				numPrizes = 3;
 
-				gameState = 4;
+				gameState = GS_LEVELCOMPLETENOPRIZE;
 				
 			}
 		}

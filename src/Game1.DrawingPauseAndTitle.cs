@@ -649,7 +649,7 @@ namespace ETMD_NEW
                     if (selectedOption == 1)
                     {
                         
-                        gameState = 20;
+                        gameState = GS_GAMEPLAYING;
                     }
                     if (selectedOption == 2)
                     {

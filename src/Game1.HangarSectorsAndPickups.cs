@@ -65,35 +65,35 @@ namespace ETMD_NEW
                     // current skill level, and a locked pick does nothing.
                     if (selectedOption == 1)
                     {
-                        gameState = 7;
+                        gameState = GS_LEVELSELECT;
                         subScreen = 1;
                         numberOfOptions = 4;
                         selectedOption = 1;
                     }
                     if (selectedOption == 2 && ship1.unlockSector2[skillLevel])
                     {
-                        gameState = 7;
+                        gameState = GS_LEVELSELECT;
                         subScreen = 2;
                         numberOfOptions = 4;
                         selectedOption = 1;
                     }
                     if (selectedOption == 3 && ship1.unlockSector3[skillLevel])
                     {
-                        gameState = 7;
+                        gameState = GS_LEVELSELECT;
                         subScreen = 3;
                         numberOfOptions = 4;
                         selectedOption = 1;
                     }
                     if (selectedOption == 4 && ship1.unlockSector4[skillLevel])
                     {
-                        gameState = 7;
+                        gameState = GS_LEVELSELECT;
                         subScreen = 4;
                         numberOfOptions = 4;
                         selectedOption = 1;
                     }
                     if (selectedOption == 5 && ship1.unlockSector5[skillLevel])
                     {
-                        gameState = 7;
+                        gameState = GS_LEVELSELECT;
                         subScreen = 5;
                         numberOfOptions = 4;
                         selectedOption = 1;
@@ -108,7 +108,7 @@ namespace ETMD_NEW
                     subScreen = 1;
                     selectedOption = 1;
                     numberOfOptions = 6;
-                    gameState = 2;
+                    gameState = GS_WEAPONSELECT;
                 }
             }
         }
@@ -129,7 +129,7 @@ namespace ETMD_NEW
                         // - 1) * 4 + 2 = level 10.
                         levelNumber = (subScreen - 1) * 4;
                         levelNumber += selectedOption;
-                        gameState = 3;
+                        gameState = GS_LEVELLOADING;
                     }
                 }
             }
@@ -140,7 +140,7 @@ namespace ETMD_NEW
                 {
                     selectedOption = 1;
                     numberOfOptions = 5;
-                    gameState = 6;
+                    gameState = GS_TIERSELECT;
                 }
             }
         }
@@ -334,7 +334,7 @@ namespace ETMD_NEW
                                 }
                                 ship1.normalBullet = pBullets[0].sprite;
                             }
-                            gameState = 6;
+                            gameState = GS_TIERSELECT;
                         }
                     }
                 }
@@ -347,7 +347,7 @@ namespace ETMD_NEW
                         // Back goes to the skill menu with the cursor on the current skill level.
                         selectedOption = skillLevel;
                         numberOfOptions = 5;
-                        gameState = 1;
+                        gameState = GS_TITLESCREEN;
                     }
                 }
             }

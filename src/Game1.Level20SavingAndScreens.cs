@@ -656,7 +656,7 @@ namespace ETMD_NEW
 			{
 				numberOfOptions = 6;
 				selectedOption = 1;
-				gameState = 2;
+				gameState = GS_WEAPONSELECT;
 				subScreen = 1;
 			}
 			if(playerName!="NO PROFILE LOADED")
@@ -667,7 +667,7 @@ namespace ETMD_NEW
 					numberOfOptions = 6;
 					selectedOption = 1;
 					subScreen = 1;
-					gameState = 2;
+					gameState = GS_WEAPONSELECT;
 				}
 			}
 
@@ -684,7 +684,7 @@ namespace ETMD_NEW
 				{
 					numberOfOptions = 6;
 					selectedOption = 1;
-					gameState = 2;
+					gameState = GS_WEAPONSELECT;
 					subScreen = 1;
 				}
             	if (nowGPState.Buttons.Y == ButtonState.Pressed){
@@ -731,7 +731,7 @@ namespace ETMD_NEW
 				// Edge detection means the reward is added once per press before leaving this
 				// screen.
 				ship1.salvage += skillLevel * 2000;
-				gameState = 2;
+				gameState = GS_WEAPONSELECT;
 				resetState();
 				subScreen = 1;
 				numberOfOptions = 6;

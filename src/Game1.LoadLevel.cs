@@ -39,7 +39,7 @@ namespace ETMD_NEW
             {
                 prizeGiven = false;
                 prizeType = 0;
-                gameState = 4;
+                gameState = GS_LEVELCOMPLETENOPRIZE;
             }
 
             // Sets all ten enemy countdown slots back to zero, so no spawn timer from the previous
@@ -131,7 +131,7 @@ namespace ETMD_NEW
                 musicController.bossMusic = Content.Load<Song>("MUSIC//boss");
                 musicController.playInGameMusic();
 
-                gameState = 20;
+                gameState = GS_GAMEPLAYING;
             }
 
             if (levelNumber == 2)
@@ -193,7 +193,7 @@ namespace ETMD_NEW
                 musicController.bossMusic = Content.Load<Song>("MUSIC//boss");
                 musicController.playInGameMusic();
 
-                gameState = 20;
+                gameState = GS_GAMEPLAYING;
             }
 
             if (levelNumber == 3)
@@ -249,7 +249,7 @@ namespace ETMD_NEW
                 musicController.bossMusic = Content.Load<Song>("MUSIC//majorboss");
                 musicController.playInGameMusic();
 
-                gameState = 20;
+                gameState = GS_GAMEPLAYING;
             }
 
             if (levelNumber == 4)
@@ -299,7 +299,7 @@ namespace ETMD_NEW
                 musicController.bossMusic = Content.Load<Song>("MUSIC//majorboss");
                 musicController.playInGameMusic();
 
-                gameState = 20;
+                gameState = GS_GAMEPLAYING;
             }
 
             if (levelNumber == 5)
@@ -485,7 +485,7 @@ namespace ETMD_NEW
                 musicController.levelMusic = Content.Load<Song>("MUSIC//level5");
                 musicController.playInGameMusic();
 
-                gameState = 20;
+                gameState = GS_GAMEPLAYING;
             }
 
             if (levelNumber == 6)
@@ -556,7 +556,7 @@ namespace ETMD_NEW
                 musicController.levelMusic = Content.Load<Song>("MUSIC//level6");
                 musicController.playInGameMusic();
 
-                gameState = 20;
+                gameState = GS_GAMEPLAYING;
             }
 
             if (levelNumber == 7)
@@ -635,7 +635,7 @@ namespace ETMD_NEW
                 musicController.bossMusic = Content.Load<Song>("MUSIC//boss");
                 musicController.playInGameMusic();
 
-                gameState = 20;
+                gameState = GS_GAMEPLAYING;
             }
 
             if (levelNumber == 8)
@@ -711,7 +711,7 @@ namespace ETMD_NEW
                 musicController.bossMusic = Content.Load<Song>("MUSIC//majorboss");
                 musicController.playInGameMusic();
 
-                gameState = 20;
+                gameState = GS_GAMEPLAYING;
             }
 
             if (levelNumber == 9)
@@ -789,7 +789,7 @@ namespace ETMD_NEW
                 musicController.bossMusic = Content.Load<Song>("MUSIC//boss");
                 musicController.playInGameMusic();
 
-                gameState = 20;
+                gameState = GS_GAMEPLAYING;
             }
 
             if (levelNumber == 10)
@@ -847,7 +847,7 @@ namespace ETMD_NEW
                 musicController.bossMusic = Content.Load<Song>("MUSIC//majorboss");
                 musicController.playInGameMusic();
 
-                gameState = 20;
+                gameState = GS_GAMEPLAYING;
             }
 
             if (levelNumber == 11)
@@ -880,7 +880,7 @@ namespace ETMD_NEW
                 musicController.bossMusic = Content.Load<Song>("MUSIC//boss");
                 musicController.playInGameMusic();
 
-                gameState = 20;
+                gameState = GS_GAMEPLAYING;
             }
 
             if (levelNumber == 12)
@@ -914,7 +914,7 @@ namespace ETMD_NEW
                 musicController.bossMusic = Content.Load<Song>("MUSIC//majorboss");
                 musicController.playInGameMusic();
 
-                gameState = 20;
+                gameState = GS_GAMEPLAYING;
             }
 
             if (levelNumber == 13)
@@ -947,7 +947,7 @@ namespace ETMD_NEW
                 musicController.bossMusic = Content.Load<Song>("MUSIC//boss");
                 musicController.playInGameMusic();
 
-                gameState = 20;
+                gameState = GS_GAMEPLAYING;
             }
 
             if (levelNumber == 14)
@@ -980,7 +980,7 @@ namespace ETMD_NEW
                 musicController.bossMusic = Content.Load<Song>("MUSIC//majorboss");
                 musicController.playInGameMusic();
 
-                gameState = 20;
+                gameState = GS_GAMEPLAYING;
             }
 
             if (levelNumber == 15)
@@ -1035,7 +1035,7 @@ namespace ETMD_NEW
                 musicController.bossMusic = Content.Load<Song>("MUSIC//boss");
                 musicController.playInGameMusic();
 
-                gameState = 20;
+                gameState = GS_GAMEPLAYING;
 
             }
 
@@ -1069,7 +1069,7 @@ namespace ETMD_NEW
                 musicController.bossMusic = Content.Load<Song>("MUSIC//majorboss");
                 musicController.playInGameMusic();
 
-                gameState = 20;
+                gameState = GS_GAMEPLAYING;
             }
 
             if (levelNumber == 17)
@@ -1102,7 +1102,7 @@ namespace ETMD_NEW
                 musicController.bossMusic = Content.Load<Song>("MUSIC//boss");
                 musicController.playInGameMusic();
 
-                gameState = 20;
+                gameState = GS_GAMEPLAYING;
             }
 
             if (levelNumber == 18)
@@ -1180,7 +1180,7 @@ namespace ETMD_NEW
                 musicController.bossMusic = Content.Load<Song>("MUSIC//majorboss");
                 musicController.playInGameMusic();
 
-                gameState = 20;
+                gameState = GS_GAMEPLAYING;
             }
 
             if (levelNumber == 19)
@@ -1213,7 +1213,7 @@ namespace ETMD_NEW
                 musicController.bossMusic = Content.Load<Song>("MUSIC//boss");
                 musicController.playInGameMusic();
 
-                gameState = 20;
+                gameState = GS_GAMEPLAYING;
             }
 
             if (levelNumber == 20)
@@ -1246,7 +1246,7 @@ namespace ETMD_NEW
                 musicController.bossMusic = Content.Load<Song>("MUSIC//majorboss");
                 musicController.playInGameMusic();
 
-                gameState = 20;
+                gameState = GS_GAMEPLAYING;
             }
         }
     }

@@ -37,7 +37,7 @@ namespace ETMD_NEW
             // Title-state screens above 10 (the save-device prompts 11 and 12 and the instruction
             // pages at 21) get a full-screen backdrop. It is drawn before any button so the
             // buttons and text stay on top of it.
-            if (gameState == 1 && subScreen > 10)
+            if (gameState == GS_TITLESCREEN && subScreen > 10)
             {
                 spriteBatch.Draw(wepSelBack.sprite, new Vector2(0, 0), Color.White);
             }
@@ -49,7 +49,7 @@ namespace ETMD_NEW
             // The instruction pages use left and right to change pages and have no selectable
             // options. Marking the buttons as already drawn suppresses every layout, including the
             // single fallback button.
-            if ((gameState == 1) && (subScreen == 21))
+            if ((gameState == GS_TITLESCREEN) && (subScreen == 21))
             {
                 OptionButtonsDrawn = true;
             }
@@ -62,9 +62,9 @@ namespace ETMD_NEW
                 // In the setup state (gameState 2) these two tests together allow only subScreens
                 // 0, 1, 4 and 5. The speed and weapon screens (2 and 3) and the module screens
                 // (above 5) place their buttons elsewhere or not at all.
-                if ((gameState != 2) || (subScreen >= 4) || (subScreen <= 1))
+                if ((gameState != GS_WEAPONSELECT) || (subScreen >= 4) || (subScreen <= 1))
                 {
-                    if ((gameState != 2) || (subScreen <= 5))
+                    if ((gameState != GS_WEAPONSELECT) || (subScreen <= 5))
                     {
 
                         if (OptionButtonsDrawn == false)
@@ -95,7 +95,7 @@ namespace ETMD_NEW
             // Title-state menus other than the instruction pages are drawn here even when there
             // are more than 6 options. This only takes effect if the block above did not already
             // draw them.
-            if ((gameState == 1) && (subScreen != 21))
+            if ((gameState == GS_TITLESCREEN) && (subScreen != 21))
             {
 
                 if (OptionButtonsDrawn == false)
@@ -123,7 +123,7 @@ namespace ETMD_NEW
             {
                 // Only the weapon screen (3) and the sidearm screen (6) in the setup state use the
                 // two-column layout.
-                if ((gameState == 2) && (subScreen == 3))
+                if ((gameState == GS_WEAPONSELECT) && (subScreen == 3))
                 {
                     if (OptionButtonsDrawn == false)
                     {
@@ -156,7 +156,7 @@ namespace ETMD_NEW
                     }
                 }
 
-                if ((gameState == 2) && (subScreen == 6))
+                if ((gameState == GS_WEAPONSELECT) && (subScreen == 6))
                 {
                     if (OptionButtonsDrawn == false)
                     {
@@ -189,7 +189,7 @@ namespace ETMD_NEW
             // Module pickers (setup subScreens above 10) use a single column starting at y 100,
             // above the instruction lines from y 500; their list text is drawn 3 pixels lower, at
             // y 103.
-            if ((gameState == 2) && (subScreen > 10))
+            if ((gameState == GS_WEAPONSELECT) && (subScreen > 10))
             {
                 if (OptionButtonsDrawn == false)
                 {
@@ -245,7 +245,7 @@ namespace ETMD_NEW
             // Title-state screens. subScreen selects the page: 1 is the press-start prompt, 5 is
             // the main menu, 7 is difficulty, 11 and 12 are the save-device prompts, and 21 is the
             // instruction pages handled further down.
-            if (gameState == 1)
+            if (gameState == GS_TITLESCREEN)
             {
                 if (subScreen == 1)
                 {
@@ -309,7 +309,7 @@ namespace ETMD_NEW
             // gameState 5 reuses the setup subScreen numbers to announce what was found. The same
             // subScreen value shows the picker in state 2 and the found item in state 5, which is
             // why most branches below test gameState.
-            if ((gameState == 2) || (gameState == 5))
+            if ((gameState == GS_WEAPONSELECT) || (gameState == GS_LEVELCOMPLETEPRIZE))
             {
                 // subScreen 0 reports salvage points awarded, given by prizeSalvage.
                 if (subScreen == 0)
@@ -399,7 +399,7 @@ namespace ETMD_NEW
 
                 if (subScreen == 2)
                 {
-                    if (gameState != 5)
+                    if (gameState != GS_LEVELCOMPLETEPRIZE)
                     {
                         CentreText("PUSH UP AND DOWN TO ALTER SPEED", 315, 640);
                         CentreText("PRESS 'A' TO CONFIRM SPEED", 340, 640);
@@ -409,7 +409,7 @@ namespace ETMD_NEW
                         CentreText("Speed : " + selectedOption, 403, 640);
                     }
 
-                    if (gameState == 5)
+                    if (gameState == GS_LEVELCOMPLETEPRIZE)
                     {
                         CentreText("ENGINE UPGRADED", 140, 640);
                         // zEngineName is overwritten every frame with a message built from
@@ -422,7 +422,7 @@ namespace ETMD_NEW
 
                 if (subScreen == 3)
                 {
-                    if (gameState != 5)
+                    if (gameState != GS_LEVELCOMPLETEPRIZE)
                     {
                         CentreText("PUSH UP AND DOWN TO CHANGE WEAPONS", 500, 640);
                         CentreText("PRESS 'A' TO CONFIRM WEAPON", 520, 640);
@@ -469,7 +469,7 @@ namespace ETMD_NEW
                         }
                     }
 
-                    if (gameState == 5)
+                    if (gameState == GS_LEVELCOMPLETEPRIZE)
                     {
                         CentreText("PRESS A TO CONTINUE!", 403, 640);
                         CentreText("WEAPON FOUND", 140, 640);
@@ -478,7 +478,7 @@ namespace ETMD_NEW
 
                 }
 
-                if ((subScreen == 4) && (gameState == 5))
+                if ((subScreen == 4) && (gameState == GS_LEVELCOMPLETEPRIZE))
                 {
                     CentreText("PRESS A TO CONTINUE!", 403, 640);
                     CentreText("OFFENSE MODULE FOUND", 140, 640);
@@ -487,14 +487,14 @@ namespace ETMD_NEW
 
                 if (subScreen == 5)
                 {
-                    if (gameState == 5)
+                    if (gameState == GS_LEVELCOMPLETEPRIZE)
                     {
                         CentreText("PRESS A TO CONTINUE!", 403, 640);
                         CentreText("DEFENSE MODULE FOUND", 140, 640);
                         CentreText(zDefenseName, 160, 640);
                     }
 
-                    if (gameState == 2)
+                    if (gameState == GS_WEAPONSELECT)
                     {
 
                         // selectedOption is 1-based here. Options 1 to 3 are hull, max power and
@@ -540,7 +540,7 @@ namespace ETMD_NEW
 
                 if (subScreen == 6)
                 {
-                    if (gameState != 5)
+                    if (gameState != GS_LEVELCOMPLETEPRIZE)
                     {
                         CentreText("PUSH UP AND DOWN TO CHANGE SIDEARMS", 500, 640);
                         CentreText("PRESS 'A' TO CHOOSE SIDEARMS", 520, 640);
@@ -580,7 +580,7 @@ namespace ETMD_NEW
 
                     }
 
-                    if (gameState == 5)
+                    if (gameState == GS_LEVELCOMPLETEPRIZE)
                     {
                         CentreText("SIDEARM FOUND", 140, 640);
                         CentreText(zSidearmName, 160, 640);
@@ -591,7 +591,7 @@ namespace ETMD_NEW
                 // Offensive module picker for the X button. Rows start at y 103 at 36-pixel
                 // spacing, so they line up with the single-column buttons that start at y 100 plus
                 // the 3-pixel text offset used in every menu.
-                if ((subScreen == 11) && (gameState != 5))
+                if ((subScreen == 11) && (gameState != GS_LEVELCOMPLETEPRIZE))
                 {
                     CentreText("CHOOSE OFFENSIVE MODULE FOR BUTTON 'X'", 500, 640);
                     CentreText("PUSH UP AND DOWN TO CHANGE BETWEEN MODULES", 520, 640);
@@ -664,7 +664,7 @@ namespace ETMD_NEW
 
                 // Same picker as the X button, for the LB slot. The list and descriptions must be
                 // kept in step with the block above.
-                if ((subScreen == 12) && (gameState != 5))
+                if ((subScreen == 12) && (gameState != GS_LEVELCOMPLETEPRIZE))
                 {
                     CentreText("CHOOSE OFFENSIVE MODULE FOR BUTTON 'LB'", 500, 640);
                     CentreText("PUSH UP AND DOWN TO CHANGE BETWEEN MODULES", 520, 640);
@@ -728,7 +728,7 @@ namespace ETMD_NEW
 
                 // Defensive module picker for the B button. It has the same layout and 1-based to
                 // 0-based mapping as the offensive pickers.
-                if ((subScreen == 13) && (gameState != 5))
+                if ((subScreen == 13) && (gameState != GS_LEVELCOMPLETEPRIZE))
                 {
                     CentreText("CHOOSE DEFENSIVE MODULE FOR BUTTON 'B'", 500, 640);
                     CentreText("PUSH UP AND DOWN TO CHANGE BETWEEN MODULES", 520, 640);
@@ -797,7 +797,7 @@ namespace ETMD_NEW
 
                 // Same defensive picker for the RB slot. The list and descriptions must be kept in
                 // step with the block above.
-                if ((subScreen == 14) && (gameState != 5))
+                if ((subScreen == 14) && (gameState != GS_LEVELCOMPLETEPRIZE))
                 {
                     CentreText("CHOOSE DEFENSIVE MODULE FOR BUTTON 'RB'", 500, 640);
                     CentreText("PUSH UP AND DOWN TO CHANGE BETWEEN MODULES", 520, 640);
@@ -865,7 +865,7 @@ namespace ETMD_NEW
 
             // Sector menu. Sector 1 is always available. Sectors 2 to 5 need their unlock flag for
             // the current skillLevel, and they are never offered in trial mode.
-            if (gameState == 6)
+            if (gameState == GS_TIERSELECT)
             {
                 CentreText("PUSH UP AND DOWN TO CHANGE BETWEEN SECTORS", 140, 640);
                 CentreText("PRESS 'A' TO CHOOSE SECTOR", 160, 640);
@@ -919,7 +919,7 @@ namespace ETMD_NEW
             }
 
             // Quadrant menu. In this state subScreen holds the chosen sector number, from 1 to 5.
-            if (gameState == 7)
+            if (gameState == GS_LEVELSELECT)
             {
                 CentreText("PUSH UP AND DOWN TO CHANGE BETWEEN QUADRANTS", 140, 640);
                 CentreText("PRESS 'A' TO CHOOSE SECTOR", 160, 640);
@@ -992,7 +992,7 @@ namespace ETMD_NEW
 
             // Instruction pages. pages is expected to run from 1 to maxPages. A page number with
             // no matching block shows only the header.
-            if ((gameState == 1) && (subScreen == 21))
+            if ((gameState == GS_TITLESCREEN) && (subScreen == 21))
             {
                 // Empty strings draw nothing. They appear to hold the text rows at their 25-pixel
                 // spacing.

@@ -29,7 +29,7 @@ namespace ETMD_NEW
                 && lastGPState.DPad.Up == ButtonState.Released)
             {
                 // The controls list is drawn bottom-up, so up raises the index there.
-                if (gameState == 2 && subScreen == 2)
+                if (gameState == GS_WEAPONSELECT && subScreen == 2)
                 {
                     // Bottom-up for the controls section
                     selectedOption++;
@@ -45,7 +45,7 @@ namespace ETMD_NEW
                 || nowGPState.DPad.Down == ButtonState.Pressed
                 && lastGPState.DPad.Down == ButtonState.Released)
             {
-                if (gameState == 2 && subScreen == 2)
+                if (gameState == GS_WEAPONSELECT && subScreen == 2)
                 {
                     // Bottom-up for the controls section
                     selectedOption--;
@@ -65,7 +65,7 @@ namespace ETMD_NEW
 
 
             // Calibrating section
-            if (gameState == 2 && subScreen == 3)
+            if (gameState == GS_WEAPONSELECT && subScreen == 3)
             {
                 // Move the cursor right
                 if ((nowGPState.ThumbSticks.Left.X >= .2 && lastGPState.ThumbSticks.Left.X < .2
@@ -94,7 +94,7 @@ namespace ETMD_NEW
             }
 
             // Section for moving the options cursor for the high scores table character selection
-            if (gameState == 2 && subScreen == 6)
+            if (gameState == GS_WEAPONSELECT && subScreen == 6)
             {
                 // Move the cursor right
                 if ((nowGPState.ThumbSticks.Left.X >= .2 && lastGPState.ThumbSticks.Left.X < .2

@@ -207,7 +207,7 @@ namespace ETMD_NEW
                                 {
                                     // This returns to the menu with the first of six options
                                     // selected.
-                                    gameState = 2;
+                                    gameState = GS_WEAPONSELECT;
                                     resetState();
                                     subScreen = 1;
                                     numberOfOptions = 6;
@@ -223,7 +223,7 @@ namespace ETMD_NEW
                             // rather than reusing the one just confirmed.
                             prizeType = 0;
                             prizeGiven = false;
-                            gameState = 4;
+                            gameState = GS_LEVELCOMPLETENOPRIZE;
                         }
 
                     }

@@ -50,7 +50,7 @@ namespace ETMD_NEW
                     ship1.reset();
                     numberOfOptions = 3;
                     selectedOption = 1;
-                    gameState = 1;
+                    gameState = GS_TITLESCREEN;
                     subScreen = 5;
 
                 }
@@ -63,7 +63,7 @@ namespace ETMD_NEW
 
                     numberOfOptions = 1;
                     selectedOption = 1;
-                    gameState = 1;
+                    gameState = GS_TITLESCREEN;
                     subScreen = 1;
                     MonitorSignings = false;
                 }
@@ -82,7 +82,7 @@ namespace ETMD_NEW
                 updateSplash();
             }
 
-            if (gameState == 0)
+            if (gameState == GS_LOGO)
             {
                 // The logo stays up until logoCount reaches zero. Trial mode is read only at this
                 // point and then compared against later, at 122.
@@ -90,14 +90,14 @@ namespace ETMD_NEW
                 if (logoCount <= 0)
                 {
                     trialModeOn = Guide.IsTrialMode;
-                    gameState = 1;
+                    gameState = GS_TITLESCREEN;
                 }
             }
 
 
             // Menu input is ignored while the Guide is open so that the same presses do not drive
             // both the overlay and the game.
-            if (gameState == 1 && !Guide.IsVisible)
+            if (gameState == GS_TITLESCREEN && !Guide.IsVisible)
             {
                 updateTitleScreen();
             }
@@ -112,7 +112,7 @@ namespace ETMD_NEW
                 if (gamer == null && playerName != "NO PROFILE LOADED")
                 {
                     resetState();
-                    gameState = 1;
+                    gameState = GS_TITLESCREEN;
                     subScreen = 1;
                     musicController.musicActivated = false;
                     musicController.playTitleMusic();
@@ -124,7 +124,7 @@ namespace ETMD_NEW
                 if (gamer != null && playerName != gamer.Gamertag)
                 {
                     resetState();
-                    gameState = 1;
+                    gameState = GS_TITLESCREEN;
                     subScreen = 1;
                     MonitorSignings = false;
                 }
@@ -137,12 +137,12 @@ namespace ETMD_NEW
                 // Trial-mode changes are ignored on the title screen. Anywhere else, a change from
                 // the value captured after the logo resets the session and restarts the title
                 // music.
-                if (gameState != 1)
+                if (gameState != GS_TITLESCREEN)
                 {
                     if (trialModeOn != Guide.IsTrialMode)
                     {
                         resetState();
-                        gameState = 1;
+                        gameState = GS_TITLESCREEN;
                         subScreen = 1;
                         musicController.musicActivated = false;
                         musicController.playTitleMusic();
@@ -154,7 +154,7 @@ namespace ETMD_NEW
                 
           
 
-            if (gameState == 20)
+            if (gameState == GS_GAMEPLAYING)
             {
 
                 // A bossEnemy value of 99 or more means the stage has no boss. bossGenerated makes
@@ -532,7 +532,7 @@ namespace ETMD_NEW
                     currentStage = 0;                    
                     resetState();
                     playerDying = false;
-                    gameState = 2;
+                    gameState = GS_WEAPONSELECT;
                     musicController.musicActivated = false;
                     musicController.playTitleMusic();
                     GamePad.SetVibration(up1, 0.0f, 0.0f);
@@ -557,33 +557,33 @@ namespace ETMD_NEW
                 }
             }
 
-            if (gameState == 2 && !Guide.IsVisible)
+            if (gameState == GS_WEAPONSELECT && !Guide.IsVisible)
             {
                 optionScreenMove();
                 updateWepSelScreen();
             }
 
-            if (gameState == 6 && !Guide.IsVisible)
+            if (gameState == GS_TIERSELECT && !Guide.IsVisible)
             {
                 optionScreenMove();
                 updateTierSelScreen();
             }
 
 
-            if (gameState == 7 && !Guide.IsVisible)
+            if (gameState == GS_LEVELSELECT && !Guide.IsVisible)
             {
                 optionScreenMove();
                 updateLevelSelScreen();
             }
 
-            if (gameState == 3)
+            if (gameState == GS_LEVELLOADING)
             {
 
 
                 updateLoadLevel();
             }
 
-            if (gameState == 4 && !Guide.IsVisible)
+            if (gameState == GS_LEVELCOMPLETENOPRIZE && !Guide.IsVisible)
             {
                 // randomPrize is called each frame until it sets prizeGiven. The game then moves
                 // to state 5 on the same frame it is set.
@@ -597,12 +597,12 @@ namespace ETMD_NEW
                     selectedOption = 1;
                     currentStage = 0;
                     resetState();
-                    gameState = 5;
+                    gameState = GS_LEVELCOMPLETEPRIZE;
                     musicController.musicActivated = false;
                 }
             }
 
-            if (gameState == 5 && !Guide.IsVisible)
+            if (gameState == GS_LEVELCOMPLETEPRIZE && !Guide.IsVisible)
             {
                 // prizeType picks the prize screen. Type 1 is the health upgrade on sub-screen 0,
                 // and types 2 to 6 share the weapon upgrade with their own sub-screen number.
@@ -665,7 +665,7 @@ namespace ETMD_NEW
                 CentreTextWhite("IF YOU CONTINUE WITH NO PROFILE YOU WILL BE UNABLE TO SAVE!", 350, 640);
                 
             }
-            if (gameState == 0)
+            if (gameState == GS_LOGO)
             {
                 spriteBatch.Draw(bodLogo, new Vector2(320, 180), Color.White);
                 
@@ -678,38 +678,38 @@ namespace ETMD_NEW
             {
                 drawGameComplete();
             }
-            if (gameState == 1)
+            if (gameState == GS_TITLESCREEN)
             {
                 drawTitleScreen();
                 drawOptionButtons();
             }
 
-            if (gameState == 2)
+            if (gameState == GS_WEAPONSELECT)
             {
                 drawWepSelectionScreen();
                 drawOptionButtons();
             }
 
-            if (gameState == 6)
+            if (gameState == GS_TIERSELECT)
             {
                 drawWepSelectionScreen();
                 drawOptionButtons();
             }
 
-            if (gameState == 7)
+            if (gameState == GS_LEVELSELECT)
             {
                 drawWepSelectionScreen();
                 drawOptionButtons();
             }
 
-            if (gameState == 3)
+            if (gameState == GS_LEVELLOADING)
             {
                 drawLoadingScreen();
             }
 
             // The paused state draws the full play scene as well, so the pause menu at 701 appears
             // over the frozen game.
-            if (gameState == 20 || gameState == GS_PAUSED)
+            if (gameState == GS_GAMEPLAYING || gameState == GS_PAUSED)
             {
 
                 drawBackgroundTiles();
@@ -779,12 +779,12 @@ namespace ETMD_NEW
             }
 
 
-            if (gameState == 4)
+            if (gameState == GS_LEVELCOMPLETENOPRIZE)
             {
                 drawWepSelectionScreen();
                 spriteBatch.DrawString(font, "PLEASE WAIT...", new Vector2(500, 300), Color.White);
             }
-            if (gameState == 5)
+            if (gameState == GS_LEVELCOMPLETEPRIZE)
             {
                 drawWepSelectionScreen();
                 drawOptionButtons();

@@ -128,7 +128,7 @@ namespace ETMD_NEW {
 
                     // R.S.C. Cruiser
 
-                    if (theLevels[currentStage].enemyMove[a] == GS_GETTINGDEVICE)
+                    if (theLevels[currentStage].enemyMove[a] == 101)
                     {
                         baddy[a + 90].Spawn(new Vector2(100, -500), new Vector2(2.0f, 1.0f), 2.0f, baddySprites[theLevels[currentStage].enemySprite[a]],
                             theLevels[currentStage].enemyHealth[a], theLevels[currentStage].enemyMove[a], theLevels[currentStage].enemyHitType[a], theLevels[currentStage].enemyColDam[a],
@@ -138,7 +138,7 @@ namespace ETMD_NEW {
                         baddy[a + 90].specialDetection = true;
                     }
 
-                    if (theLevels[currentStage].enemyMove[a] == GS_LOADINGGAME)
+                    if (theLevels[currentStage].enemyMove[a] == 102)
                     {
                         // This branch passes a faster velocity (5, 3) and speed (5) than the other
                         // Cruiser codes.
@@ -151,7 +151,7 @@ namespace ETMD_NEW {
                     }
 
 
-                    if (theLevels[currentStage].enemyMove[a] == GS_NODEVICESELECTED)
+                    if (theLevels[currentStage].enemyMove[a] == 103)
                     {
                         // Only the vertical velocity is set here. Its X is randomised just below.
                         baddy[a + 90].Spawn(new Vector2(300, -500), new Vector2(0.0f, 5.0f), 5.0f, baddySprites[theLevels[currentStage].enemySprite[a]],
@@ -161,9 +161,9 @@ namespace ETMD_NEW {
                         bossMaxHealth = baddy[a + 90].health;
                         baddy[a + 90].specialDetection = true;
                         // This overrides the X of 300 passed to Spawn, so it has to come after
-                        // Spawn. random.Next(900) gives 0 to 899, so X lands anywhere from
-                        // GS_GETTINGDEVICE to GS_GETTINGDEVICE + 899.
-                        baddy[a + 90].position.X = random.Next(900) + GS_GETTINGDEVICE;
+                        // Spawn. random.Next(900) gives 0 to 899, so X lands anywhere from 101
+                        // to 1000.
+                        baddy[a + 90].position.X = random.Next(900) + 101;
                     }
 
                     // Automaton
@@ -291,8 +291,7 @@ namespace ETMD_NEW {
             theLevels[stage].enemyHealth[enNum] = 20 * skillLevel;
             theLevels[stage].enemyHitType[enNum] = 1;
             theLevels[stage].enemyMove[enNum] = 28;
-            // Points come from the POWCHANCE constant instead of a literal score.
-            theLevels[stage].enemyPoints[enNum] = POWCHANCE;
+            theLevels[stage].enemyPoints[enNum] = 30;
             theLevels[stage].enemyShootType[enNum] = 0;
             theLevels[stage].enemySpawn[enNum] = 1;
             theLevels[stage].enemyColDam[enNum] = 10 * skillLevel;
@@ -309,7 +308,7 @@ namespace ETMD_NEW {
             theLevels[stage].enemyHealth[enNum] = 20 * skillLevel;
             theLevels[stage].enemyHitType[enNum] = 1;
             theLevels[stage].enemyMove[enNum] = 1;
-            theLevels[stage].enemyPoints[enNum] = POWCHANCE;
+            theLevels[stage].enemyPoints[enNum] = 30;
             theLevels[stage].enemyShootType[enNum] = 0;
             theLevels[stage].enemySpawn[enNum] = 1;
             theLevels[stage].enemyColDam[enNum] = 10 * skillLevel;
@@ -502,15 +501,14 @@ namespace ETMD_NEW {
             theLevels[stage].enemyHealth[enNum] = 40 * skillLevel;
             theLevels[stage].enemyHitType[enNum] = 2;
             theLevels[stage].enemyMove[enNum] = 27;
-            // This is the only gold UFO that scores POWCHANCE; SpawnGoldUfo scores 30.
-            theLevels[stage].enemyPoints[enNum] = POWCHANCE;
+            theLevels[stage].enemyPoints[enNum] = 30;
             theLevels[stage].enemySpawn[enNum] = 1;
             theLevels[stage].enemyColDam[enNum] = 20 * skillLevel;
             theLevels[stage].enemySpeed[enNum] = 2.5f;
             if (skillLevel > 3) { theLevels[stage].enemySpeed[enNum] = 3.5f; }
             theLevels[stage].enemyShootType[enNum] = 12;
-            // The rate is based on the GS_COMPLETE constant, less 8 per skill level.
-            theLevels[stage].enemyShootRate[enNum] = GS_COMPLETE - (skillLevel * 8);
+            // The rate is 70, less 8 per skill level.
+            theLevels[stage].enemyShootRate[enNum] = 70 - (skillLevel * 8);
             theLevels[stage].enemyActive[enNum] = true;
         }
 
@@ -575,8 +573,8 @@ namespace ETMD_NEW {
         public void SpawnFireShip (int stage, int enNum)
         {
             theLevels[stage].enemyAppear[enNum] = 1;
-            // The interval is the GS_COMPLETE constant less 5 per skill level.
-            theLevels[stage].enemyFrequency[enNum] = GS_COMPLETE - (skillLevel * 5);
+            // The interval is 70 less 5 per skill level.
+            theLevels[stage].enemyFrequency[enNum] = 70 - (skillLevel * 5);
             theLevels[stage].enemyHealth[enNum] = 10 * skillLevel;
             theLevels[stage].enemyHitType[enNum] = 2;
             theLevels[stage].enemyMove[enNum] = 21;

@@ -303,9 +303,7 @@ namespace ETMD_NEW
                 if (weapNum == 5)//DEVA
                 {
                     typeImp = random.Next(2) + 1; 
-                    // Here the duration comes from POWCHANCE rather than a literal, so this cost
-                    // follows whatever value POWCHANCE has.
-                    discDur = POWCHANCE;
+                    discDur = 30;
                     if (typeImp == 2)
                     {
                         discDur = 15;
@@ -327,13 +325,13 @@ namespace ETMD_NEW
                 }
                 if (weapNum == 8)//GAIN
                 {
-                    discDur = POWCHANCE;
+                    discDur = 30;
                     discCost = 60 / discDur;
                     upCost = wepLevel * discCost * 4;
                 }
                 if (weapNum == 9)//DEATH
                 {
-                    discDur = POWCHANCE;
+                    discDur = 30;
                     discCost = 60 / discDur;
                     upCost = wepLevel * discCost * 2.5f;
                 }
@@ -455,7 +453,7 @@ namespace ETMD_NEW
                 if (weapNum == 1)
                 {
                     offLevel = (random.Next(20) + 1) * 10;//offense level
-                    spawnRate = POWCHANCE;
+                    spawnRate = 30;
                     // 60f is a float, so this division keeps its fraction, unlike the weapon
                     // costs.
                     offCost = 60f / spawnRate;
@@ -717,9 +715,9 @@ namespace ETMD_NEW
                 if (weapNum == 3)
                 {
                     defLevel = (random.Next(20) + 1) * 5;//defense level
-                    spawnRate = POWCHANCE;
+                    spawnRate = 30;
                     defCost = 60f / spawnRate;
-                    // DEFLECT has a flat 20 added on top of the cost that scales with POWCHANCE.
+                    // DEFLECT has a flat 20 added on top of the cost that scales with its level.
                     upCost = defLevel * 3 * defCost + 20;
                     if (upCost <= toSpendOn) //it can be afforded
                     {
@@ -750,7 +748,7 @@ namespace ETMD_NEW
                     // PATCH-UP caps at 40 (8 steps of 5), which is lower than the other step-of-5
                     // defenses.
                     defLevel = (random.Next(8) + 1) * 5;//defense level
-                    spawnRate = POWCHANCE;
+                    spawnRate = 30;
                     defCost = 60f / spawnRate;
                     upCost = defLevel * 7 * defCost;
                     if (upCost <= toSpendOn) //it can be afforded
@@ -781,7 +779,7 @@ namespace ETMD_NEW
                 {
                     // DECOY levels run from 1 to 20 with no scaling step.
                     defLevel = random.Next(20) + 1;//defense level
-                    spawnRate = POWCHANCE;
+                    spawnRate = 30;
                     defCost = 60f / spawnRate;
                     upCost = defLevel * 15 * defCost;
                     if (upCost <= toSpendOn) //it can be afforded

@@ -94,9 +94,8 @@ namespace ETMD_NEW
 								
 								SFPlayer(2);
 								
-								// POWCHANCE also sets how many gore particles are spawned per
-								// kill.
-								for (l = 0; l < POWCHANCE; l++) {
+								// Each kill spawns 30 gore particles.
+								for (l = 0; l < 30; l++) {
 									
 									// blood is a ring of 300 blits; blitCount is advanced and
 									// wrapped before use, so slot 0 is written after slot 299.
@@ -187,7 +186,7 @@ namespace ETMD_NEW
 								
 								SFPlayer(2);
 								
-								for (l1 = 0; l1 < POWCHANCE; l1++) {
+								for (l1 = 0; l1 < 30; l1++) {
 									
 									blitCount++;
 									
@@ -233,7 +232,7 @@ namespace ETMD_NEW
 							if (bangCount > 49)
 								bangCount = 0;
 						SFPlayer(2);
-						for (lbomb = 0; lbomb < POWCHANCE; lbomb++)
+						for (lbomb = 0; lbomb < 30; lbomb++)
 									{
 									blitCount++;
 									
@@ -288,7 +287,7 @@ namespace ETMD_NEW
 						if (bangCount > 49)
 							bangCount = 0;
 						
-						for (int l2 = 0; l2 < POWCHANCE; l2++) {
+						for (int l2 = 0; l2 < 30; l2++) {
 									
 									blitCount++;
 									

@@ -401,9 +401,9 @@ namespace ETMD_NEW
                         {
                             // This boss spawns helpers by reusing slots of baddy itself, starting
                             // from its own specialCount. The count wraps back to slot 0 once it
-                            // passes GS_NOPROFILE. Any enemy already in the chosen slot is
+                            // passes 80. Any enemy already in the chosen slot is
                             // overwritten by Spawn, so its state is lost.
-                            if (aPerson.specialCount > GS_NOPROFILE)
+                            if (aPerson.specialCount > 80)
                             {
                                 aPerson.specialCount = 0;
                             }
@@ -421,9 +421,9 @@ namespace ETMD_NEW
                             baddy[aPerson.specialCount].Spawn(new Vector2((aPerson.position.X + 515), (aPerson.position.Y + 146)), new Vector2(0, 1), theLevels[currentStage].enemySpeed[enemyType], baddySprites[theLevels[currentStage].enemySprite[enemyType]], theLevels[currentStage].enemyHealth[enemyType], theLevels[currentStage].enemyMove[enemyType], theLevels[currentStage].enemyHitType[enemyType], theLevels[currentStage].enemyColDam[enemyType], theLevels[currentStage].enemyShootType[enemyType], theLevels[currentStage].enemyShootRate[enemyType], theLevels[currentStage].enemyPoints[enemyType]);
                             aPerson.specialCount++;
                             // The boss adds its two straight shots only once specialCount has
-                            // passed GS_PAUSED. Until the helper index gets that far, it only
+                            // passed 50. Until the helper index gets that far, it only
                             // spawns.
-                            if (aPerson.specialCount > GS_PAUSED)
+                            if (aPerson.specialCount > 50)
                             {
                                 damage = (5 * skillLevel);
                                 updateMakeBadBullet(new Vector2((aPerson.position.X + 229), (aPerson.position.Y + 150)), new Vector2(0, 7), enBulNormal, damage);
@@ -484,9 +484,9 @@ namespace ETMD_NEW
                             {
                                 aimX = ghostPos.X + 25 - 500;
                             }
-                            // Random jitter of GS_GETTINGDEVICE values, shifted by GS_PAUSED, so
+                            // Random jitter of -50 to 50, so
                             // the aimed fireballs do not all land on the same spot.
-                            aimX += random.Next(GS_GETTINGDEVICE) - GS_PAUSED;
+                            aimX += random.Next(101) - 50;
                             // Vertical distance from the muzzle (Y + 260) to row 720. Because the
                             // fall speed is 10 px per tick, the bullet takes aimDistance/10 ticks
                             // to get there. The X speed is the offset divided by that time, so the
@@ -502,7 +502,7 @@ namespace ETMD_NEW
                             {
                                 aimX = ghostPos.X + 25 - 678;
                             }
-                            aimX += random.Next(GS_GETTINGDEVICE) - GS_PAUSED;
+                            aimX += random.Next(101) - 50;
                             aimDistance = 720 - aPerson.position.Y - 260;
                             updateMakeBadBullet(new Vector2((aPerson.position.X + 678), (aPerson.position.Y + 245)), new Vector2(aimX / (aimDistance / 10), 10), enBulFireBall, damage);
                         }

@@ -551,9 +551,8 @@ namespace ETMD_NEW
             theLevels[stage].enemySpawn[enNum] = 1;
             theLevels[stage].enemyColDam[enNum] = 10 * skillLevel;
             theLevels[stage].enemySpeed[enNum] = 2f; ;
-            // The firing rate comes from POWCHANCE minus skillLevel, so changing POWCHANCE also
-            // changes this boss's rate. It is the only entry here not scaled from a literal.
-            theLevels[stage].enemyShootRate[enNum] = POWCHANCE - skillLevel;
+            // The firing rate is 30 minus skillLevel.
+            theLevels[stage].enemyShootRate[enNum] = 30 - skillLevel;
             theLevels[stage].enemyActive[enNum] = true;
         }
         /// <summary>

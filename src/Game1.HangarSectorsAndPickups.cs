@@ -274,7 +274,7 @@ namespace ETMD_NEW
                             {
                                 // The pool is rebuilt with new dead bullets, so any player shots
                                 // still in flight are discarded.
-                                for (q = 0; q < GS_PAUSED; q++)
+                                for (q = 0; q < 50; q++)
                                 {
                                     pBullets[q] = new PlayerBullet();
                                     pBullets[q].alive = false;
@@ -285,7 +285,7 @@ namespace ETMD_NEW
                             }
                             if (ship1.wepType == 2)
                             {
-                                for (v = 0; v < GS_PAUSED; v++)
+                                for (v = 0; v < 50; v++)
                                 {
                                     pBullets[v] = new PlayerBullet();
                                     pBullets[v].alive = false;
@@ -296,7 +296,7 @@ namespace ETMD_NEW
                             }
                             if (ship1.wepType > 2)
                             {
-                                for (bn = 0; bn < GS_PAUSED; bn++)
+                                for (bn = 0; bn < 50; bn++)
                                 {
                                     pBullets[bn] = new PlayerBullet();
                                     pBullets[bn].alive = false;
@@ -314,7 +314,7 @@ namespace ETMD_NEW
                             }
                             if (ship1.wepType == 8)
                             {
-                                for (hj = 0; hj < GS_PAUSED; hj++)
+                                for (hj = 0; hj < 50; hj++)
                                 {
                                     pBullets[hj] = new PlayerBullet();
                                     pBullets[hj].alive = false;
@@ -325,7 +325,7 @@ namespace ETMD_NEW
                             }
                             if (ship1.wepType == 9)
                             {
-                                for (rf = 0; rf < GS_PAUSED; rf++)
+                                for (rf = 0; rf < 50; rf++)
                                 {
                                     pBullets[rf] = new PlayerBullet();
                                     pBullets[rf].alive = false;

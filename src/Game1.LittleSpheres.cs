@@ -40,7 +40,7 @@ namespace ETMD_NEW
 						{
 							em.Spawn(new Microsoft.Xna.Framework.Vector2((baddy[90].position.X + 100), (((baddy[90].position.Y) - 105))), new Microsoft.Xna.Framework.Vector2(11, 0), 2, baddySprites[12], ((skillLevel * 10)), -1, 1, (10 * skillLevel), 1, 90 - (skillLevel * 10), 10);
 							spawnNew = false;
-							bossCharge8 -= POWCHANCE;
+							bossCharge8 -= 30;
 						}
 					}
 				}

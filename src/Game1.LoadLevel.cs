@@ -797,10 +797,10 @@ namespace ETMD_NEW
                 barrierInUse = true;
 
                 // Only calls random.Next here and throws the results away. This moves the shared
-                // random sequence forward by GS_PAUSED rounds of three draws, so every later
+                // random sequence forward by 50 rounds of three draws, so every later
                 // random draw in this level starts further along the sequence. Changing the loop
                 // count or the draw ranges changes which values makeLev10 and later code get.
-                for (int q = 0; q < GS_PAUSED; q++)
+                for (int q = 0; q < 50; q++)
                 {
                     random.Next(1208);
                     random.Next(720);

@@ -500,9 +500,9 @@ namespace ETMD_NEW
                                 {
                                     ship1.powerCharge -= ship1.defenseCost;
                                     ghostPos = ship1.position;
-                                    // The ghost lasts 150 + POWCHANCE * defenseLevel frames. The
+                                    // The ghost lasts 150 + 30 * defenseLevel frames. The
                                     // position is captured now and does not follow the ship.
-                                    ghostCount = 150 + POWCHANCE * ship1.defenseLevel;
+                                    ghostCount = 150 + 30 * ship1.defenseLevel;
                                 }
                             }
 
@@ -542,7 +542,7 @@ namespace ETMD_NEW
                                 {
                                     ship1.powerCharge -= ship1.defenseCost2;
                                     ghostPos = ship1.position;
-                                    ghostCount = 150+POWCHANCE*ship1.defenseLevel2;
+                                    ghostCount = 150+30*ship1.defenseLevel2;
                                 }
                             }
 
@@ -597,10 +597,10 @@ namespace ETMD_NEW
                         if ((enemy1.health < 1 && enemy1.attackType < 79) || currentStage == 16)
                         {
                             enemy1.Destroy();
-                            // POWCHANCE particles are spawned per kill. They reuse the same
+                            // 30 particles are spawned per kill. They reuse the same
                             // wrapping blitCount ring, so blood must also hold at least 300
                             // entries.
-                            for (k = 0; k < POWCHANCE; k++)
+                            for (k = 0; k < 30; k++)
                             {
                                 blitCount++;
                                 if (blitCount > 299)

@@ -491,9 +491,8 @@ namespace ETMD_NEW
                         {
                             en.Spawn(new Vector2(random.Next(1000) + 90, -60), new Vector2(-6, theLevels[currentStage].enemySpeed[enNo]), theLevels[currentStage].enemySpeed[enNo], baddySprites[theLevels[currentStage].enemySprite[enNo]], theLevels[currentStage].enemyHealth[enNo], theLevels[currentStage].enemyMove[enNo], theLevels[currentStage].enemyHitType[enNo], theLevels[currentStage].enemyColDam[enNo], theLevels[currentStage].enemyShootType[enNo], theLevels[currentStage].enemyShootRate[enNo], theLevels[currentStage].enemyPoints[enNo]);
                         }
-                        // specialCount is offset by GS_NOPROFILE plus a random value from 0 to
-                        // 219.
-                        en.specialCount = random.Next(220) + GS_NOPROFILE;
+                        // specialCount starts at 80 plus a random value from 0 to 219.
+                        en.specialCount = random.Next(220) + 80;
                         en.bloodType = 1;
                     }
 

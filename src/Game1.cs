@@ -460,10 +460,9 @@ namespace ETMD_NEW
             sfxDef = Content.Load<SoundEffect>("SFX//def");
             sfxPow = Content.Load<SoundEffect>("SFX//powerup");
 
-            // GS_PAUSED is 50, so this sizes each of the first three sound pools at 50 instances.
-            // Changing the pause state's number would silently resize these pools too.
-            sfx_laser = new SoundEffectInstance[GS_PAUSED];
-            for (int i = 0; i < GS_PAUSED; i++)
+            // The first three sound pools hold 50 instances each.
+            sfx_laser = new SoundEffectInstance[50];
+            for (int i = 0; i < 50; i++)
             {
                 sfx_laser[i] = sfxlaser.CreateInstance();
             }
@@ -471,15 +470,15 @@ namespace ETMD_NEW
             // the pool throws.
             sfInd_laser = 0;
 
-            sfx_explode = new SoundEffectInstance[GS_PAUSED];
-            for (int i = 0; i < GS_PAUSED; i++)
+            sfx_explode = new SoundEffectInstance[50];
+            for (int i = 0; i < 50; i++)
             {
                 sfx_explode[i] = sfxExplode.CreateInstance();
             }
             sfInd_explode = 0;
 
-            sfx_badFire = new SoundEffectInstance[GS_PAUSED];
-            for (int i = 0; i < GS_PAUSED; i++)
+            sfx_badFire = new SoundEffectInstance[50];
+            for (int i = 0; i < 50; i++)
             {
                 sfx_badFire[i] = sfxBadFire.CreateInstance();
                 // Enemy fire sounds are played at 0.09 volume so that many overlapping shots do

@@ -28,9 +28,9 @@ namespace ETMD_NEW
 			
 			int l1, m1, n1;
 			
-			Rectangle rectangle1;
-			Rectangle rectangle2;
-			Rectangle rectangle3;
+			Rectangle shipRect;
+			Rectangle enemyRect;
+			Rectangle shieldRect;
 			
 			int lbomb, mbomb;
 			
@@ -46,7 +46,6 @@ namespace ETMD_NEW
 					{
 						if (bullets.alive == true)
 						{
-							cCheck = false;
 							cCheck = bullets.hitEnemy(enemy1, levelNumber);
 
 							// Special effect 1 heals the ship by the bullet's damage whenever
@@ -132,7 +131,7 @@ namespace ETMD_NEW
 									}
 									
 									if (bullets.specialEffect == 3) {
-										makeReaperBullet((enemy1.position.X + enemy1.sprite.Width / 2), (enemy1.position.Y + enemy1.sprite.Height + 10f), new Vector2((float)m, (float)n), reaperSpecial[0].sprite, ship1.wepDamage, 0);
+										makeReaperBullet((enemy1.position.X + enemy1.sprite.Width / 2), (enemy1.position.Y + enemy1.sprite.Height + 10f), new Vector2(m, n), reaperSpecial[0].sprite, ship1.wepDamage, 0);
 									}
 									
 								}
@@ -150,7 +149,6 @@ namespace ETMD_NEW
 						{
 							// Reaper bullets go through the same kill handling but always produce
 							// gore, so they never spawn further reaper bullets.
-							cCheck2 = false;
 							cCheck2 = bullets.hitEnemy(enemy1, levelNumber);
 							
 							if (bullets.hitThem == true && bullets.specialEffect == 1)
@@ -215,16 +213,16 @@ namespace ETMD_NEW
 					
 					// Enemy collision with the player ship.
 					
-					rectangle1 = ship1.getHitRectangle();
+					shipRect = ship1.getHitRectangle();
 					// The shield box is 90 by 90 starting 20 pixels up and left of the ship
 					// position, larger than the ship's own hit box.
-					rectangle3 = new Rectangle((int)ship1.position.X - 20, (int)ship1.position.Y - 20, 90, 90);
+					shieldRect = new Rectangle((int)ship1.position.X - 20, (int)ship1.position.Y - 20, 90, 90);
 					
-					rectangle2 = enemy1.getHitRectangle();
+					enemyRect = enemy1.getHitRectangle();
 					
 					// Code for when the shield is activated to protect against collisions.
 					
-					if (shieldActive == true && enemy1.alive == true && rectangle3.Intersects(rectangle2) == true && enemy1.hitBoxType < 20)
+					if (shieldActive == true && enemy1.alive == true && shieldRect.Intersects(enemyRect) == true && enemy1.hitBoxType < 20)
 					{
 						enemy1.Destroy();
 						bangbang[bangCount] = new Explosion(enemy1.position, enemy1.sprite.Width, enemy1.sprite.Height);
@@ -260,11 +258,11 @@ namespace ETMD_NEW
 					// Here we create a bigger one just for her...
 					
 					if ( enemy1.attackType == 110)
-						rectangle2 = enemy1.SpecialHitRectangle(18);
+						enemyRect = enemy1.SpecialHitRectangle(18);
 					
 					// The ice queen check uses the enlarged rectangle for ship contact only; the
 					// shield test above has already used the normal one.
-					if (enemy1.alive == true && rectangle1.Intersects(rectangle2) == true && enemy1.collisionDamage > 0 && playerDying == false)
+					if (enemy1.alive == true && shipRect.Intersects(enemyRect) == true && enemy1.collisionDamage > 0 && playerDying == false)
 					{
 						if (enemy1.hitBoxType < 20)
 						{
@@ -422,11 +420,11 @@ namespace ETMD_NEW
 			
 			if (beamFlash == 0)
 			{
-				Rectangle rectangle1 = ship1.getHitRectangle();
+				Rectangle shipRect = ship1.getHitRectangle();
 				// Both beams are 31 wide and 720 tall, starting 300 below the enemy in slot 90, at
 				// X offsets 27 and 297; the gap between them lets the ship pass.
-				Rectangle rectangle2 = new Rectangle((int)baddy[90].position.X + 27, (int)baddy[90].position.Y + 300, 31, 720);
-				if (rectangle1.Intersects(rectangle2) == true)
+				Rectangle beamRect = new Rectangle((int)baddy[90].position.X + 27, (int)baddy[90].position.Y + 300, 31, 720);
+				if (shipRect.Intersects(beamRect) == true)
 				{
 					// Damage scales with skill: at skill 3 each beam removes 24 health per
 					// damaging frame, and the ship is pushed 5 pixels down.
@@ -435,8 +433,8 @@ namespace ETMD_NEW
 					ship1.position.Y = ship1.position.Y + 5;
 				}
 				
-				rectangle2 = new Rectangle((int)baddy[90].position.X + 297, (int)baddy[90].position.Y + 300, 31, 720);
-				if (rectangle1.Intersects(rectangle2) == true)
+				beamRect = new Rectangle((int)baddy[90].position.X + 297, (int)baddy[90].position.Y + 300, 31, 720);
+				if (shipRect.Intersects(beamRect) == true)
 				{
 					ship1.health -= 8 * skillLevel;
 					pRumble1 = 20;

@@ -1,3 +1,5 @@
+using Microsoft.Xna.Framework;
+
 namespace ETMD_NEW
 {
 	public partial class Game1 : Microsoft.Xna.Framework.Game
@@ -12,23 +14,20 @@ namespace ETMD_NEW
 			{
 				bossCharge8++;
 			}
-			int num;
-			Microsoft.Xna.Framework.Rectangle rectangle = new Microsoft.Xna.Framework.Rectangle(((int)baddy[90].position.X + 110), (((int)baddy[90].position.Y) - 105), 90, 90);
-			Microsoft.Xna.Framework.Rectangle hitRectangle = new Microsoft.Xna.Framework.Rectangle(0, 0, 0, 0);
+			Rectangle spawnArea = new Rectangle((int)baddy[90].position.X + 110, (int)baddy[90].position.Y - 105, 90, 90);
 			bool spawnNew = true;
 			// Slots 0-89 are checked for blocking spheres, so baddy[90] itself never counts.
-			for (num = 0; num < 90; num++)
+			for (int i = 0; i < 90; i++)
 			{
-				if (baddy[num].alive && baddy[num].attackType == -1)
+				if (baddy[i].alive && baddy[i].attackType == -1)
 				{
-					hitRectangle = baddy[num].getHitRectangle();
-					if (hitRectangle.Intersects(rectangle))
+					if (baddy[i].getHitRectangle().Intersects(spawnArea))
 					{
 						spawnNew = false;
 					}
 				}
 			}
-			if (((spawnNew) && (bossCharge8 > 29)))
+			if (spawnNew && bossCharge8 > 29)
 			{
 				foreach (enemy em in baddy)
 				{
@@ -38,7 +37,7 @@ namespace ETMD_NEW
 						// per call.
 						if (spawnNew)
 						{
-							em.Spawn(new Microsoft.Xna.Framework.Vector2((baddy[90].position.X + 100), (((baddy[90].position.Y) - 105))), new Microsoft.Xna.Framework.Vector2(11, 0), 2, baddySprites[12], ((skillLevel * 10)), -1, 1, (10 * skillLevel), 1, 90 - (skillLevel * 10), 10);
+							em.Spawn(new Vector2(baddy[90].position.X + 100, baddy[90].position.Y - 105), new Vector2(11, 0), 2, baddySprites[12], skillLevel * 10, -1, 1, 10 * skillLevel, 1, 90 - (skillLevel * 10), 10);
 							spawnNew = false;
 							bossCharge8 -= 30;
 						}
@@ -49,14 +48,14 @@ namespace ETMD_NEW
 			{
 				baddy[90].specialCount = 1;
 			}
-			if (((baddy[90].specialCount == 2) && (baddy[90].position.Y > 720)))
+			if (baddy[90].specialCount == 2 && baddy[90].position.Y > 720)
 			{
 				// Leaving below y 720 in state 2 refills the charge to its cap.
-				bossCharge8 = (600 - 0);
+				bossCharge8 = 600;
 			}
 			foreach (enemy eye in baddy)
 			{
-				if (((eye.alive && eye.attackType == -1)))
+				if (eye.alive && eye.attackType == -1)
 				{
 					eye.SphereUpdate(baddy[90].velocity);
 				}

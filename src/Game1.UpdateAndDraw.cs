@@ -84,8 +84,8 @@ namespace ETMD_NEW
 
             if (gameState == GS_LOGO)
             {
-                // The logo stays up until logoCount reaches zero. Trial mode is read only at this
-                // point and then compared against later, at 122.
+                // The logo stays up until logoCount reaches zero. Trial mode is read at this point
+                // and then compared against later, in the sign-in watch below.
                 logoCount--;
                 if (logoCount <= 0)
                 {
@@ -265,14 +265,12 @@ namespace ETMD_NEW
                                 if (badByeCount > 5)
                                 {
                                     badByeCount = 0;
-                                    float randomSexiness = 0;
-                                    float randomSexiness2 = 0;
-                                    randomSexiness = enemy.position.X + random.Next(enemy.sprite.Width);
-                                    randomSexiness2 = enemy.position.Y + random.Next(enemy.sprite.Height);
+                                    float explosionX = enemy.position.X + random.Next(enemy.sprite.Width);
+                                    float explosionY = enemy.position.Y + random.Next(enemy.sprite.Height);
 
                                     // bangbang is used as a ring of 50 slots. bangCount wraps from
                                     // 49 back to 0, so the oldest explosion is overwritten.
-                                    bangbang[bangCount] = new Explosion(new Vector2(randomSexiness, randomSexiness2), 2, 2);
+                                    bangbang[bangCount] = new Explosion(new Vector2(explosionX, explosionY), 2, 2);
                                     bangCount++;
                                     if (bangCount > 49)
                                     {
@@ -321,7 +319,7 @@ namespace ETMD_NEW
 
                 // Attack type 105 releases four snakes into slots 91 to 94, using stage enemy slot
                 // 1 as the template. It then switches to 106 so that the release happens only
-                // once. The spawn offsets match the four sprites drawn at 651 to 657, so the
+                // once. The spawn offsets match the four level 13 sprites drawn in Draw, so the
                 // snakes appear where those sprites were.
                 if (baddy[90].attackType == 105 && theLevels[currentStage].bossEnemy < 99)
                 {
@@ -408,10 +406,8 @@ namespace ETMD_NEW
                     {
                         bullet.Update();
 
-                        bool tempHit;
                         // A hit starts 20 frames of rumble and shows the HUD for 300 frames.
-                        tempHit = bullet.CheckHit(ship1);
-                        if (tempHit == true)
+                        if (bullet.CheckHit(ship1))
                         {
                             pRumble1 = 20;
                             hudCount = 300;
@@ -707,8 +703,8 @@ namespace ETMD_NEW
                 drawLoadingScreen();
             }
 
-            // The paused state draws the full play scene as well, so the pause menu at 701 appears
-            // over the frozen game.
+            // The paused state draws the full play scene as well, so the pause menu drawn below
+            // appears over the frozen game.
             if (gameState == GS_GAMEPLAYING || gameState == GS_PAUSED)
             {
 

@@ -316,138 +316,131 @@ namespace ETMD_NEW
 
 
 
-            try
-            {
-                // 1280x720 (720p) is the layout every hard-coded position assumes, such as the
-                // ship start at (400, 580).
-                graphics.PreferredBackBufferWidth = 1280;
-                graphics.PreferredBackBufferHeight = 720;
-                // ApplyChanges is needed so the new back buffer size takes effect before any
-                // content is drawn.
-                graphics.ApplyChanges();
+            // 1280x720 (720p) is the layout every hard-coded position assumes, such as the
+            // ship start at (400, 580).
+            graphics.PreferredBackBufferWidth = 1280;
+            graphics.PreferredBackBufferHeight = 720;
+            // ApplyChanges is needed so the new back buffer size takes effect before any
+            // content is drawn.
+            graphics.ApplyChanges();
 
-                // Trial status is read once at start-up; nothing shown here refreshes trialModeOn
-                // if the player buys the game while it is running.
-                trialModeOn = Guide.IsTrialMode;
+            // Trial status is read once at start-up; nothing shown here refreshes trialModeOn
+            // if the player buys the game while it is running.
+            trialModeOn = Guide.IsTrialMode;
 
-                randomBacks = new Texture2D[10];
+            randomBacks = new Texture2D[10];
                
 
-                titleBack = new OBJ_BackGround();
+            titleBack = new OBJ_BackGround();
 
-                //Prepare Parallax backdrop arrays
-                backTiles = new OBJ_BackGround[24];
-                foreTiles = new OBJ_BackGround[24];
+            //Prepare Parallax backdrop arrays
+            backTiles = new OBJ_BackGround[24];
+            foreTiles = new OBJ_BackGround[24];
 
-                //Sprite Setups
-                baddy = new enemy[100];
-                // The enemy pool is fixed at 100, and each slot is created up front so later code
-                // can reuse slots instead of allocating during play.
-                for (int i = 0; i < 100; i++)
-                {
-                    baddy[i] = new enemy();
-                }
-                baddySprites = new Texture2D[20];
-
-                enemyCountdowns = new int[10];
-
-
-                sBomb = this.Content.Load<Texture2D>("Sprites//sbwave");
-
-                pBullets = new PlayerBullet[50];
-                for (int i = 0; i < 50; i++)
-                {
-                    pBullets[i] = new PlayerBullet();
-                    pBullets[i].alive = false;
-                    // Every player bullet loads the same asset; the content manager caches by
-                    // name, so all 50 share one texture rather than 50 copies.
-                    pBullets[i].sprite = this.Content.Load<Texture2D>("Sprites//pbullet1");
-                }
-
-                pow = new PowerUp[40];
-                for (int i = 0; i < 40; i++)
-                {
-                    pow[i] = new PowerUp();
-                }
-
-                reaperSpecial = new PlayerBullet[300];
-                for (int i = 0; i < 300; i++)
-                {
-                    reaperSpecial[i] = new PlayerBullet();
-                    reaperSpecial[i].alive = false;
-                    // Same cached texture for all 300 reaper bullets; the pool size is the cap on
-                    // reaper bullets alive at once.
-                    reaperSpecial[i].sprite = this.Content.Load<Texture2D>("Sprites//rBlit");
-
-
-
-                }
-
-                enemyBullets = new BadBullet[50];
-                for (int i = 0; i < 50; i++)
-                {
-                    enemyBullets[i] = new BadBullet();
-                    enemyBullets[i].alive = false;
-                    // enBulNormal is still null here because it is only loaded further down in
-                    // this method, so every pooled enemy bullet starts with a null sprite until
-                    // something assigns one later.
-                    enemyBullets[i].sprite = enBulNormal;
-                }
-
-                animBacks = new Texture2D[5];
-
-                // All five animated background frames are the same star texture, so the animation
-                // currently shows no visible change between frames.
-                for (int i = 0; i < 5; i++)
-                {
-                    animBacks[i] = this.Content.Load<Texture2D>("BG//star");
-                }
-
-                texExplode = this.Content.Load<Texture2D>("Sprites//explode1");
-                bangbang = new Explosion[50];
-                for (int i = 0; i < 50; i++)
-                {
-                    // Explosions are parked off screen at (-90, -90) and flagged dead, so an
-                    // unused slot is never drawn even if the alive check is skipped.
-                    bangbang[i] = new Explosion(new Vector2(-90, -90), 5, 5);
-                    bangbang[i].alive = false;
-                }
-
-                // Index of the next explosion slot; with 50 slots it has to wrap at 50.
-                bangCount = 0;
-
-                blitSprite = this.Content.Load<Texture2D>("Sprites//blit");
-
-                sideBar = this.Content.Load<Texture2D>("BG//sidebar");
-                enBulNormal = this.Content.Load<Texture2D>("Sprites//ufobul");
-                enBulFireBall = this.Content.Load<Texture2D>("Sprites//fireball");
-                enBulPurple = this.Content.Load<Texture2D>("Sprites//badbul3");
-                enBulLaser = this.Content.Load<Texture2D>("Sprites//badLaser");
-
-                energyBeam = this.Content.Load<Texture2D>("Boss//frostbeam");
-                offMis1 = this.Content.Load<Texture2D>("Sprites//pbullet3");
-
-                blood = new Blit[300];
-                for (int i = 0; i < 300; i++)
-                {
-                    blood[i] = new Blit();
-                }
-
-
-
-                optionButton = new OBJ_BackGround();
-
-
-                font = Content.Load<SpriteFont>("Fonts\\SpriteFont1");
-
-            }
-            catch
+            //Sprite Setups
+            baddy = new enemy[100];
+            // The enemy pool is fixed at 100, and each slot is created up front so later code
+            // can reuse slots instead of allocating during play.
+            for (int i = 0; i < 100; i++)
             {
-                throw;
+                baddy[i] = new enemy();
+            }
+            baddySprites = new Texture2D[20];
+
+            enemyCountdowns = new int[10];
+
+
+            sBomb = this.Content.Load<Texture2D>("Sprites//sbwave");
+
+            pBullets = new PlayerBullet[50];
+            for (int i = 0; i < 50; i++)
+            {
+                pBullets[i] = new PlayerBullet();
+                pBullets[i].alive = false;
+                // Every player bullet loads the same asset; the content manager caches by
+                // name, so all 50 share one texture rather than 50 copies.
+                pBullets[i].sprite = this.Content.Load<Texture2D>("Sprites//pbullet1");
             }
 
-            // The gamer services component is added after the try block. Guide.IsTrialMode is read
-            // earlier, before this component exists.
+            pow = new PowerUp[40];
+            for (int i = 0; i < 40; i++)
+            {
+                pow[i] = new PowerUp();
+            }
+
+            reaperSpecial = new PlayerBullet[300];
+            for (int i = 0; i < 300; i++)
+            {
+                reaperSpecial[i] = new PlayerBullet();
+                reaperSpecial[i].alive = false;
+                // Same cached texture for all 300 reaper bullets; the pool size is the cap on
+                // reaper bullets alive at once.
+                reaperSpecial[i].sprite = this.Content.Load<Texture2D>("Sprites//rBlit");
+
+
+
+            }
+
+            enemyBullets = new BadBullet[50];
+            for (int i = 0; i < 50; i++)
+            {
+                enemyBullets[i] = new BadBullet();
+                enemyBullets[i].alive = false;
+                // enBulNormal is still null here because it is only loaded further down in
+                // this method, so every pooled enemy bullet starts with a null sprite until
+                // something assigns one later.
+                enemyBullets[i].sprite = enBulNormal;
+            }
+
+            animBacks = new Texture2D[5];
+
+            // All five animated background frames are the same star texture, so the animation
+            // currently shows no visible change between frames.
+            for (int i = 0; i < 5; i++)
+            {
+                animBacks[i] = this.Content.Load<Texture2D>("BG//star");
+            }
+
+            texExplode = this.Content.Load<Texture2D>("Sprites//explode1");
+            bangbang = new Explosion[50];
+            for (int i = 0; i < 50; i++)
+            {
+                // Explosions are parked off screen at (-90, -90) and flagged dead, so an
+                // unused slot is never drawn even if the alive check is skipped.
+                bangbang[i] = new Explosion(new Vector2(-90, -90), 5, 5);
+                bangbang[i].alive = false;
+            }
+
+            // Index of the next explosion slot; with 50 slots it has to wrap at 50.
+            bangCount = 0;
+
+            blitSprite = this.Content.Load<Texture2D>("Sprites//blit");
+
+            sideBar = this.Content.Load<Texture2D>("BG//sidebar");
+            enBulNormal = this.Content.Load<Texture2D>("Sprites//ufobul");
+            enBulFireBall = this.Content.Load<Texture2D>("Sprites//fireball");
+            enBulPurple = this.Content.Load<Texture2D>("Sprites//badbul3");
+            enBulLaser = this.Content.Load<Texture2D>("Sprites//badLaser");
+
+            energyBeam = this.Content.Load<Texture2D>("Boss//frostbeam");
+            offMis1 = this.Content.Load<Texture2D>("Sprites//pbullet3");
+
+            blood = new Blit[300];
+            for (int i = 0; i < 300; i++)
+            {
+                blood[i] = new Blit();
+            }
+
+
+
+            optionButton = new OBJ_BackGround();
+
+
+            font = Content.Load<SpriteFont>("Fonts\\SpriteFont1");
+
+
+            // The gamer services component is added after the loads above. Guide.IsTrialMode is
+            // read earlier, before this component exists.
             base.Components.Add(new GamerServicesComponent(this));
 
 

@@ -87,9 +87,6 @@ namespace ETMD_NEW
                         }
                         if (aPerson.shootType == 4)
                         {
-                            bulletX = (0);
-                            bulletY = (0);
-                            spread = (0);
                             damage = (5 * skillLevel);
                             bulletX = (int)((aPerson.position.X + aPerson.sprite.Width / 2) - 4);
                             bulletY = (int)(aPerson.position.Y + aPerson.sprite.Height);
@@ -100,9 +97,6 @@ namespace ETMD_NEW
                         }
                         if (aPerson.shootType == 5)
                         {
-                            bulletX = (0);
-                            bulletY = (0);
-                            spread = (0);
                             damage = (5 * skillLevel);
                             bulletX = (int)(aPerson.position.X + aPerson.sprite.Width);
                             bulletY = (int)(aPerson.position.Y + aPerson.sprite.Height / 2);
@@ -111,24 +105,18 @@ namespace ETMD_NEW
                             // speed, so they keep pace with the scrolling level. The random part
                             // adds -3 to 3 on top. Type 6 is the mirror image, fired leftward from
                             // 9 px left of the enemy.
-                            updateMakeBadBullet(new Vector2(bulletX, bulletY), new Vector2(6, (spread + (float)theLevels[currentStage].levelspeed)), enBulNormal, damage);
+                            updateMakeBadBullet(new Vector2(bulletX, bulletY), new Vector2(6, (spread + theLevels[currentStage].levelspeed)), enBulNormal, damage);
                         }
                         if (aPerson.shootType == 6)
                         {
-                            bulletX = (0);
-                            bulletY = (0);
-                            spread = (0);
                             damage = (5 * skillLevel);
                             bulletX = (int)(aPerson.position.X - 9);
                             bulletY = (int)(aPerson.position.Y + aPerson.sprite.Height / 2);
                             spread = (random.Next(7)) - 3;
-                            updateMakeBadBullet(new Vector2(bulletX, bulletY), new Vector2(-6, (spread + (float)theLevels[currentStage].levelspeed)), enBulNormal, damage);
+                            updateMakeBadBullet(new Vector2(bulletX, bulletY), new Vector2(-6, (spread + theLevels[currentStage].levelspeed)), enBulNormal, damage);
                         }
                         if (aPerson.shootType == 7)
                         {
-                            bulletX = (0);
-                            bulletY = (0);
-                            spread = (0);
                             damage = (5 * skillLevel);
                             bulletX = (int)(aPerson.position.X + aPerson.sprite.Width / 2 - 4);
                             bulletY = (int)(aPerson.position.Y + aPerson.sprite.Height);
@@ -140,8 +128,6 @@ namespace ETMD_NEW
                         {
                             damage = (5 * skillLevel);
                             drift = (0);
-                            targetX = (0);
-                            enemyCentre = (0);
                             // Aim at the ship's centre, or at the ghost when one exists. Drift
                             // stays 0 while the target is within 40 px of the enemy's centre.
                             // Outside that band it is 1 to 5 px per tick toward the target, a
@@ -167,9 +153,6 @@ namespace ETMD_NEW
                         }
                         if (aPerson.shootType == 9)
                         {
-                            bulletX = (0);
-                            bulletY = (0);
-                            spread = (0);
                             damage = (5 * skillLevel);
                             bulletX = (int)((aPerson.position.X + aPerson.sprite.Width / 2) - 4);
                             bulletY = (int)(aPerson.position.Y + aPerson.sprite.Height);
@@ -207,9 +190,6 @@ namespace ETMD_NEW
                         }
                         if (aPerson.shootType == 81)
                         {
-                            bulletX = (0);
-                            bulletY = (0);
-                            spread = (0);
                             damage = (5 * skillLevel);
                             // The muzzle is a random point across the sprite's width at half its
                             // height, so shots seem to come from anywhere on the body. The tilt is
@@ -221,7 +201,6 @@ namespace ETMD_NEW
                         }
                         if (aPerson.shootType == 82)
                         {
-                            spread = (0);
                             damage = (5 * skillLevel);
                             // Each gun rolls its own tilt of -4 to 4, so the two shots are not
                             // parallel.
@@ -287,7 +266,6 @@ namespace ETMD_NEW
                         }
                         if (aPerson.shootType == 87)
                         {
-                            spread = (0);
                             damage = (5 * skillLevel);
                             spread = random.Next(5);
                             // The left gun gets a rightward tilt of 0 to 4 and the right gun a
@@ -328,9 +306,6 @@ namespace ETMD_NEW
                         }
                         if (aPerson.shootType == 90)
                         {
-                            bulletX = (0);
-                            bulletY = (0);
-                            spread = (0);
                             damage = (10 * skillLevel);
                             // Three separate fireballs, each with its own random muzzle across the
                             // width and its own tilt of -3 to 3.
@@ -356,7 +331,6 @@ namespace ETMD_NEW
                             // straight shots fired just before. Their slow fall of 2 or 3 px per
                             // tick and random tilt of -4 to 4 make them linger.
                             damage = (15 * skillLevel);
-                            spread = (0);
                             spread = (random.Next(9)) - 4;
                             updateMakeBadBullet(new Vector2((aPerson.position.X + 52), (aPerson.position.Y + 205)), new Vector2(spread, 2), enBulPurple, damage);
                             spread = (random.Next(9)) - 4;
@@ -410,14 +384,12 @@ namespace ETMD_NEW
                             // Helper type is 1 to 3, and it indexes the current stage's enemy
                             // tables. Each stage's tables must therefore hold entries at indices 1
                             // to 3.
-                            spread = (random.Next(3)) + 1;
-                            enemyType = spread;
+                            enemyType = random.Next(3) + 1;
                             baddy[aPerson.specialCount].Spawn(new Vector2((aPerson.position.X + 20), (aPerson.position.Y + 146)), new Vector2(0, 1), theLevels[currentStage].enemySpeed[enemyType], baddySprites[theLevels[currentStage].enemySprite[enemyType]], theLevels[currentStage].enemyHealth[enemyType], theLevels[currentStage].enemyMove[enemyType], theLevels[currentStage].enemyHitType[enemyType], theLevels[currentStage].enemyColDam[enemyType], theLevels[currentStage].enemyShootType[enemyType], theLevels[currentStage].enemyShootRate[enemyType], theLevels[currentStage].enemyPoints[enemyType]);
                             // specialCount advances once per helper, so each volley uses two
                             // consecutive slots.
                             aPerson.specialCount++;
-                            spread = (random.Next(3)) + 1;
-                            enemyType = spread;
+                            enemyType = random.Next(3) + 1;
                             baddy[aPerson.specialCount].Spawn(new Vector2((aPerson.position.X + 515), (aPerson.position.Y + 146)), new Vector2(0, 1), theLevels[currentStage].enemySpeed[enemyType], baddySprites[theLevels[currentStage].enemySprite[enemyType]], theLevels[currentStage].enemyHealth[enemyType], theLevels[currentStage].enemyMove[enemyType], theLevels[currentStage].enemyHitType[enemyType], theLevels[currentStage].enemyColDam[enemyType], theLevels[currentStage].enemyShootType[enemyType], theLevels[currentStage].enemyShootRate[enemyType], theLevels[currentStage].enemyPoints[enemyType]);
                             aPerson.specialCount++;
                             // The boss adds its two straight shots only once specialCount has
@@ -474,8 +446,6 @@ namespace ETMD_NEW
                         if (aPerson.shootType == 100)
                         {
                             damage = (10 * skillLevel);
-                            aimX = 0;
-                            aimDistance = 0;
                             // Horizontal offset from the left muzzle, 500 px into the boss, to the
                             // ship's centre (ship X + 25). A ghost, while present, replaces the
                             // ship as the target, as in type 8.

@@ -109,7 +109,7 @@ namespace ETMD_NEW
                         i.position.Y -= 1024;
                     }
                 }
-                //£Conveyor tiles
+                //Conveyor tiles
                 foreach (OBJ_BackGround i in foreTiles)
                 {
                     if (i.inUse)
@@ -137,7 +137,7 @@ namespace ETMD_NEW
                         i.position.Y -= 1024;
                     }
                 }
-                //£Pillars of cloud
+                //Pillars of cloud
                 foreach (OBJ_BackGround i in foreTiles)
                 {
                     if (i.inUse)
@@ -195,7 +195,7 @@ namespace ETMD_NEW
                         i.position.Y -= 1024;
                     }
                 }
-                //£Flowcharts
+                //Flowcharts
                 foreach (OBJ_BackGround i in foreTiles)
                 {
                     if (i.inUse)
@@ -238,7 +238,7 @@ namespace ETMD_NEW
                     }
                 }
             }
-            //£INSIDE STOMACH
+            //INSIDE STOMACH
             if (levelNumber == 9)
             {
                 foreach (OBJ_BackGround i in backTiles)
@@ -257,14 +257,12 @@ namespace ETMD_NEW
                         if (i.position.Y > 720)
                         {
                             // Each tile respawns a random 1440 to 2879 pixels above its spot, so
-                            // the gaps between stomach pieces vary. Only tiles with flag1 also
-                            // move sideways, to an X from 64 to 663.
+                            // the gaps between stomach pieces vary. Only tiles with
+                            // respawnAtRandomX also move sideways, to an X from 64 to 663.
                             i.position.Y -= (1440 + random.Next(1440));
-                            if (i.flag1)
+                            if (i.respawnAtRandomX)
                             {
-                                float v;
-                                v = (random.Next(600) + 64);
-                                i.position.X = v;
+                                i.position.X = random.Next(600) + 64;
                             }
                         }
                     }
@@ -345,7 +343,7 @@ namespace ETMD_NEW
                         i.position.Y -= 1536;
                     }
                 }
-                //£Conveyor tiles
+                //Conveyor tiles
                 foreach (OBJ_BackGround i in foreTiles)
                 {
                     if (i.inUse)
@@ -435,10 +433,10 @@ namespace ETMD_NEW
 
         }
 
-        //£Summons enemies, sometimes, in the background.
+        //Summons enemies, sometimes, in the background.
         public void updateEnemyCountdowns()
         {
-            //£IF this is the 1st custom stage, and the player destroyed the moveable, summon crusher with moveable.
+            //IF this is the 1st custom stage, and the player destroyed the moveable, summon crusher with moveable.
             if (currentStage == lastStage && levelNumber == 3 && !vanquished)
             {
                 // Enemy type 1 is set active only when slot 90 has attackType 87 and the type was

@@ -15,16 +15,16 @@ namespace ETMD_NEW
     {
         /// <summary>
         /// Takes the first dead bullet in enemyBullets and revives it with these values. If every
-        /// bullet is alive, the shot is dropped without notice. The flag no stops the loop from
-        /// reviving more than one bullet per call.
+        /// bullet is alive, the shot is dropped without notice. The flag bulletMade stops the loop
+        /// from reviving more than one bullet per call.
         /// </summary>
         public void updateMakeBadBullet(Vector2 pos, Vector2 vel,
         Texture2D sprite, int damage)
         {
-            bool no = false;
+            bool bulletMade = false;
             foreach (BadBullet e in enemyBullets)
             {
-                if (!e.alive && !no)
+                if (!e.alive && !bulletMade)
                 {
                     e.alive = true;
                     // Pooled bullets keep whatever flags they had last time, so unstoppable is
@@ -49,7 +49,7 @@ namespace ETMD_NEW
                     {
                         SFPlayer(3);
                     }
-                    no = true;
+                    bulletMade = true;
                 }
             }
         }
@@ -147,13 +147,13 @@ namespace ETMD_NEW
  
         /// <summary>
         /// Each A or B action below fires only on the frame the button goes from released to
-        /// pressed, so holding a button acts once. The flag oh is set whenever a press moves
+        /// pressed, so holding a button acts once. The flag handled is set whenever a press moves
         /// subScreen on, so later blocks in the same call skip that press instead of handling it
         /// again on the new subScreen.
         /// </summary>
         public void updateWepSelScreen()
         {
-            bool oh = false;
+            bool handled = false;
  
             if (subScreen == 1)
             {
@@ -172,51 +172,50 @@ namespace ETMD_NEW
                     }
                 }
  
-                int q, v, bn, hj, rf;
                 if (nowGPState.Buttons.A == ButtonState.Pressed)
                 {
                     if (lastGPState.Buttons.A == ButtonState.Released)
                     {
-                        if (selectedOption == 1 && oh == false)
+                        if (selectedOption == 1 && handled == false)
                         {
                             subScreen = 2;
                             // The cursor starts on the current speed, and the list length is the
                             // ship's maxSpeed.
                             selectedOption = ship1.speed;
                             numberOfOptions = ship1.maxSpeed;
-                            oh = true;
+                            handled = true;
                         }
-                        if (selectedOption == 2 && oh == false)
+                        if (selectedOption == 2 && handled == false)
                         {
                             subScreen = 3;
                             selectedOption = ship1.chosenWeapon;
                             numberOfOptions = 18;
-                            oh = true;
+                            handled = true;
                         }
-                        if (selectedOption == 3 && oh == false)
+                        if (selectedOption == 3 && handled == false)
                         {
                             subScreen = 11;
                             // Option numbers are one higher than table indices, because option 1
                             // stands for index 0. The list gets one extra entry for it.
                             selectedOption = ship1.chosenOff + 1;
                             numberOfOptions = ship1.numTypesOff + 1;
-                            oh = true;
+                            handled = true;
                         }
-                        if (selectedOption == 4 && oh == false)
+                        if (selectedOption == 4 && handled == false)
                         {
                             subScreen = 5;
                             selectedOption = 1;
                             numberOfOptions = 3;
-                            oh = true;
+                            handled = true;
                         }
-                        if (selectedOption == 5 && oh == false)
+                        if (selectedOption == 5 && handled == false)
                         {
                             subScreen = 6;
                             selectedOption = ship1.chosenSid;
                             numberOfOptions = ship1.numTypesSid;
-                            oh = true;
+                            handled = true;
                         }
-                        if (selectedOption == 6 && oh == false)
+                        if (selectedOption == 6 && handled == false)
                         {
                             numberOfOptions = 5;
                             selectedOption = 1;
@@ -274,33 +273,33 @@ namespace ETMD_NEW
                             {
                                 // The pool is rebuilt with new dead bullets, so any player shots
                                 // still in flight are discarded.
-                                for (q = 0; q < 50; q++)
+                                for (int i = 0; i < 50; i++)
                                 {
-                                    pBullets[q] = new PlayerBullet();
-                                    pBullets[q].alive = false;
-                                    pBullets[q].sprite =
+                                    pBullets[i] = new PlayerBullet();
+                                    pBullets[i].alive = false;
+                                    pBullets[i].sprite =
                                     Content.Load<Texture2D>("Sprites//pbullet1");
                                 }
                                 ship1.normalBullet = pBullets[0].sprite;
                             }
                             if (ship1.wepType == 2)
                             {
-                                for (v = 0; v < 50; v++)
+                                for (int i = 0; i < 50; i++)
                                 {
-                                    pBullets[v] = new PlayerBullet();
-                                    pBullets[v].alive = false;
-                                    pBullets[v].sprite =
+                                    pBullets[i] = new PlayerBullet();
+                                    pBullets[i].alive = false;
+                                    pBullets[i].sprite =
                                     Content.Load<Texture2D>("Sprites//pbullet0");
                                 }
                                 ship1.normalBullet = pBullets[0].sprite;
                             }
                             if (ship1.wepType > 2)
                             {
-                                for (bn = 0; bn < 50; bn++)
+                                for (int i = 0; i < 50; i++)
                                 {
-                                    pBullets[bn] = new PlayerBullet();
-                                    pBullets[bn].alive = false;
-                                    pBullets[bn].sprite =
+                                    pBullets[i] = new PlayerBullet();
+                                    pBullets[i].alive = false;
+                                    pBullets[i].sprite =
                                     Content.Load<Texture2D>("Sprites//pbullet1");
                                 }
                                 ship1.normalBullet = pBullets[0].sprite;
@@ -314,22 +313,22 @@ namespace ETMD_NEW
                             }
                             if (ship1.wepType == 8)
                             {
-                                for (hj = 0; hj < 50; hj++)
+                                for (int i = 0; i < 50; i++)
                                 {
-                                    pBullets[hj] = new PlayerBullet();
-                                    pBullets[hj].alive = false;
-                                    pBullets[hj].sprite =
+                                    pBullets[i] = new PlayerBullet();
+                                    pBullets[i].alive = false;
+                                    pBullets[i].sprite =
                                     Content.Load<Texture2D>("Sprites//spectre");
                                 }
                                 ship1.normalBullet = pBullets[0].sprite;
                             }
                             if (ship1.wepType == 9)
                             {
-                                for (rf = 0; rf < 50; rf++)
+                                for (int i = 0; i < 50; i++)
                                 {
-                                    pBullets[rf] = new PlayerBullet();
-                                    pBullets[rf].alive = false;
-                                    pBullets[rf].sprite =
+                                    pBullets[i] = new PlayerBullet();
+                                    pBullets[i].alive = false;
+                                    pBullets[i].sprite =
                                     Content.Load<Texture2D>("Sprites//reaper");
                                 }
                                 ship1.normalBullet = pBullets[0].sprite;
@@ -352,7 +351,7 @@ namespace ETMD_NEW
                 }
             }
  
-            if ((subScreen == 2) && oh == false)
+            if ((subScreen == 2) && handled == false)
             {
                 if (nowGPState.Buttons.B == ButtonState.Pressed)
                 {
@@ -378,7 +377,7 @@ namespace ETMD_NEW
                 }
             }
  
-            if ((subScreen == 3) && (oh == false))
+            if ((subScreen == 3) && (handled == false))
             {
                 if (nowGPState.Buttons.B == ButtonState.Pressed)
                 {
@@ -410,7 +409,7 @@ namespace ETMD_NEW
  
             }
  
-            if ((subScreen == 5) && (oh == false))
+            if ((subScreen == 5) && (handled == false))
             {
                 if (nowGPState.Buttons.B == ButtonState.Pressed)
                 {
@@ -449,7 +448,7 @@ namespace ETMD_NEW
                 }
             }
  
-            if ((subScreen == 6) && (oh == false))
+            if ((subScreen == 6) && (handled == false))
             {
                 if (nowGPState.Buttons.B == ButtonState.Pressed)
                 {
@@ -479,7 +478,7 @@ namespace ETMD_NEW
  
             }
  
-            if ((subScreen == 11) && (oh == false))
+            if ((subScreen == 11) && (handled == false))
             {
                 if (nowGPState.Buttons.B == ButtonState.Pressed)
                 {
@@ -505,7 +504,7 @@ namespace ETMD_NEW
                             // sequence 11, 12, 13, 14. Pressing B at any step returns to the main
                             // menu and keeps the slots already confirmed.
                             subScreen = 12;
-                            oh = true;
+                            handled = true;
                             selectedOption = ship1.chosenOff2 + 1;
                             numberOfOptions = ship1.numTypesOff + 1;
                         }
@@ -513,7 +512,7 @@ namespace ETMD_NEW
                 }
             }
  
-            if ((subScreen == 12) && (oh == false))
+            if ((subScreen == 12) && (handled == false))
             {
                 if (nowGPState.Buttons.B == ButtonState.Pressed)
                 {
@@ -535,7 +534,7 @@ namespace ETMD_NEW
                         {
                             ship1.chosenOff2 = selectedOption - 1;
                             subScreen = 13;
-                            oh = true;
+                            handled = true;
                             selectedOption = ship1.chosenDef + 1;
                             numberOfOptions = ship1.numTypesDef + 1;
                         }
@@ -543,7 +542,7 @@ namespace ETMD_NEW
                 }
             }
  
-            if ((subScreen == 13) && (oh == false))
+            if ((subScreen == 13) && (handled == false))
             {
                 if (nowGPState.Buttons.B == ButtonState.Pressed)
                 {
@@ -564,7 +563,7 @@ namespace ETMD_NEW
                         {
                             ship1.chosenDef = selectedOption - 1;
                             subScreen = 14;
-                            oh = true;
+                            handled = true;
                             selectedOption = ship1.chosenDef2 + 1;
                             numberOfOptions = ship1.numTypesDef + 1;
                         }
@@ -572,7 +571,7 @@ namespace ETMD_NEW
                 }
             }
  
-            if ((subScreen == 14) && (oh == false))
+            if ((subScreen == 14) && (handled == false))
             {
  
                 if (nowGPState.Buttons.B == ButtonState.Pressed)

@@ -350,10 +350,10 @@ namespace ETMD_NEW
 				newPowType = 3;
 			}
 
-			bool mp = false;
+			bool placed = false;
 			// Only the first free slot is used; if every slot is alive, no pick-up appears.
 			for (int i = 0; i < pow.Length; i++) { 
-				if(mp==false){ 
+				if(placed==false){ 
 					if (pow[i].alive == false) { 
 						if (newPowType == 1) { 
 							pow[i].type = 1;
@@ -369,7 +369,7 @@ namespace ETMD_NEW
 							} 
 						pow[i].alive = true;
 						pow[i].position = powPos;
-						mp = true;
+						placed = true;
 						}
 				}
 
@@ -513,12 +513,12 @@ namespace ETMD_NEW
 		public void CentreText(string theText, float Y, float X)
 		{
 			Vector2 textSize;			
-			float textHalf, newX;
+			float textWidth, newX;
 			textSize = font.MeasureString(theText);
-			// This holds the full width, not half; halving it on the next line centres the text on
-			// X. Note the arguments are passed Y first, then X.
-			textHalf = textSize.X;
-			newX = X - (textHalf / 2);
+			// Halving the width on the next line centres the text on X. Note the arguments are
+			// passed Y first, then X.
+			textWidth = textSize.X;
+			newX = X - (textWidth / 2);
 
 			spriteBatch.DrawString(font, theText, new Vector2(newX, Y), Color.Green);
 		}
@@ -526,82 +526,81 @@ namespace ETMD_NEW
 		public void CentreTextWhite(string theText, float Y, float X)
 		{
 			Vector2 textSize;			
-			float textHalf, newX;
+			float textWidth, newX;
 			textSize = font.MeasureString(theText);
-			textHalf = textSize.X;
-			newX = X - (textHalf / 2);
+			textWidth = textSize.X;
+			newX = X - (textWidth / 2);
 			
 			spriteBatch.DrawString(font, theText, new Vector2(newX, Y), Color.White);
 		}
 		
 		public int GetModLevel(int mGroup, int mType, int mLev)
 		{
-			int gmlx;
-			gmlx = 0;
-			if(mGroup ==1)//shield type
+			int modLevel = 0;
+			if(mGroup ==1)//offense
 			{
 				if (mType == 1)//energy type
 				{
 					// Integer division truncates, so for example energy shields at mLev 25 give 2.
-					gmlx = mLev/10;
+					modLevel = mLev/10;
 				}	
 				if (mType == 2)//missile type
 				{
-					gmlx = mLev/20;
+					modLevel = mLev/20;
 				}	
 				if (mType == 3)//laser type
 				{
 					// For example, mLev 300 gives 300/50 - 4 = 2. Any mLev below 250 gives 0 or a
 					// negative value.
-					gmlx = mLev/50 - 4;
+					modLevel = mLev/50 - 4;
 				}
 				if (mType == 4)//plasma type
 				{
-					gmlx = mLev/10;
+					modLevel = mLev/10;
 				}	
 				if (mType == 5)//bullets type
 				{
-					gmlx = mLev/10;
+					modLevel = mLev/10;
 				}	
 			}
-			if(mGroup ==2)//offense
+			if(mGroup ==2)//defense
 			{
 			
 				if (mType == 1)//energy type
 				{
-					gmlx = mLev/1;
+					modLevel = mLev/1;
 				}	
 				if (mType == 2)//missile type
 				{
-					gmlx = mLev/5;
+					modLevel = mLev/5;
 				}	
 				if (mType == 3)//laser type
 				{
-					gmlx = mLev/5;
+					modLevel = mLev/5;
 				}
 				if (mType == 4)//plasma type
 				{
-					gmlx = mLev/5;
+					modLevel = mLev/5;
 				}	
 				if (mType == 5)//bullets type
 				{
-					gmlx = mLev/1;
+					modLevel = mLev/1;
 				}	
 			}
-			if(mGroup ==3)//speed
+			if(mGroup ==3)//sidearm
 			{
 				if (mType == 2)//missile type
 				{
 					// For missile speed the level is returned unchanged; every other type is
 					// divided by 10. A group other than 1 to 3 returns 0.
-					gmlx= mLev / 1;
+					modLevel= mLev / 1;
 				}
 				else
 				{
-					gmlx= mLev / 10;
+					modLevel= mLev / 10;
 				}	
 			}
-			return gmlx;
+			return modLevel;
 		}
 		
 		public void updateBarrierLogic()

@@ -735,52 +735,52 @@ namespace ETMD_NEW
                     }
                 }
 
-                // Every fore slot is hidden and flag1 is cleared first, so only the five slots set
-                // up below are drawn.
+                // Every fore slot is hidden and respawnAtRandomX is cleared first, so only the five
+                // slots set up below are drawn.
                 for (int q = 0; q < 24; q++)
                 {
                     foreTiles[q] = new OBJ_BackGround();
                     foreTiles[q].inUse = false;
-                    foreTiles[q].flag1 = false;
+                    foreTiles[q].respawnAtRandomX = false;
                 }
 
                 foreTiles[0] = new OBJ_BackGround();
                 foreTiles[0].sprite = Content.Load<Texture2D>("BG//back9a1");
                 // Each overlay starts somewhere from 0 to 1999 pixels above the top, so the pieces
                 // come into view at different times.
-                float tempFloat = -random.Next(2000);
-                foreTiles[0].position = new Vector2(64, tempFloat);
+                float startY = -random.Next(2000);
+                foreTiles[0].position = new Vector2(64, startY);
                 foreTiles[0].inUse = true;
 
                 foreTiles[1] = new OBJ_BackGround();
                 foreTiles[1].sprite = Content.Load<Texture2D>("BG//back9a2");
-                tempFloat = -random.Next(2000);
-                foreTiles[1].position = new Vector2(876, tempFloat);
+                startY = -random.Next(2000);
+                foreTiles[1].position = new Vector2(876, startY);
                 foreTiles[1].inUse = true;
 
                 foreTiles[2] = new OBJ_BackGround();
                 foreTiles[2].sprite = Content.Load<Texture2D>("BG//back9a3");
-                tempFloat = -random.Next(2000);
-                foreTiles[2].position = new Vector2(0, tempFloat);
+                startY = -random.Next(2000);
+                foreTiles[2].position = new Vector2(0, startY);
                 foreTiles[2].inUse = true;
 
                 foreTiles[3] = new OBJ_BackGround();
                 foreTiles[3].sprite = Content.Load<Texture2D>("BG//back9a4");
                 // Slots 3 and 4 reuse the same image at a random x from 64 to 663, and they are
-                // the only slots with flag1 set.
-                float tempFloat2 = random.Next(600) + 64;
-                tempFloat = -random.Next(2000);
-                foreTiles[3].position = new Vector2(tempFloat2, tempFloat);
+                // the only slots with respawnAtRandomX set.
+                float startX = random.Next(600) + 64;
+                startY = -random.Next(2000);
+                foreTiles[3].position = new Vector2(startX, startY);
                 foreTiles[3].inUse = true;
-                foreTiles[3].flag1 = true;
+                foreTiles[3].respawnAtRandomX = true;
 
                 foreTiles[4] = new OBJ_BackGround();
                 foreTiles[4].sprite = Content.Load<Texture2D>("BG//back9a4");
-                tempFloat2 = random.Next(600) + 64;
-                tempFloat = -random.Next(2000);
-                foreTiles[4].position = new Vector2(tempFloat2, tempFloat);
+                startX = random.Next(600) + 64;
+                startY = -random.Next(2000);
+                foreTiles[4].position = new Vector2(startX, startY);
                 foreTiles[4].inUse = true;
-                foreTiles[4].flag1 = true;
+                foreTiles[4].respawnAtRandomX = true;
 
                 makeLev9();
                 CDstage = theLevels[0].levelLength;

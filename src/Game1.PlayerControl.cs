@@ -17,7 +17,7 @@ namespace ETMD_NEW
         {
 
             int i, k, t, li, p, n;
-            float f2;
+            float moveSpeed;
             SignedInGamer sig;
 
             // This check runs before the pad is read further down, so it sees the state captured
@@ -106,38 +106,38 @@ namespace ETMD_NEW
                 // input is frozen while it is dead.
                 lastGPState = nowGPState;
                 nowGPState = GamePad.GetState(up1);
-                f2 = ship1.speed;
+                moveSpeed = ship1.speed;
                 // The left trigger past half adds boostSpeed. The same trigger also blocks the
                 // main weapon below.
                 if (nowGPState.Triggers.Left > 0.5f)
-                    f2 += ship1.boostSpeed;
+                    moveSpeed += ship1.boostSpeed;
                 // The stick drives an axis only when neither D-pad direction on that axis is held.
-                // A held D-pad direction overrides the stick at full speed f2.
+                // A held D-pad direction overrides the stick at full speed moveSpeed.
                 if (nowGPState.DPad.Left == ButtonState.Released && nowGPState.DPad.Right == ButtonState.Released)
                 {
-                    ship1.velocity.X = nowGPState.ThumbSticks.Left.X * f2;
+                    ship1.velocity.X = nowGPState.ThumbSticks.Left.X * moveSpeed;
                 }
                 if (nowGPState.DPad.Up == ButtonState.Released && nowGPState.DPad.Down == ButtonState.Released)
                 {
                     // Stick Y is positive upward while screen Y grows downward, hence the
                     // negation.
-                    ship1.velocity.Y = -nowGPState.ThumbSticks.Left.Y * f2;
+                    ship1.velocity.Y = -nowGPState.ThumbSticks.Left.Y * moveSpeed;
                 }
                 if (nowGPState.DPad.Left == ButtonState.Pressed)
                 {
-                    ship1.velocity.X = -f2;
+                    ship1.velocity.X = -moveSpeed;
                 }
                 if (nowGPState.DPad.Right == ButtonState.Pressed)
                 {
-                    ship1.velocity.X = f2;
+                    ship1.velocity.X = moveSpeed;
                 }
                 if (nowGPState.DPad.Up == ButtonState.Pressed)
                 {
-                    ship1.velocity.Y = -f2;
+                    ship1.velocity.Y = -moveSpeed;
                 }
                 if (nowGPState.DPad.Down == ButtonState.Pressed)
                 {
-                    ship1.velocity.Y = f2;
+                    ship1.velocity.Y = moveSpeed;
                 }
                 
                 // Velocity must be set before update so this frame's movement uses the new input.
@@ -377,7 +377,6 @@ namespace ETMD_NEW
                                 k = -k;
  
 
-                            enemy enemy1 = new enemy();
                             
                             makeReaperBullet(ship1.position.X + ship1.sprite.Width / 2, ship1.position.Y + ship1.sprite.Height + 10, new Vector2(n, k), reaperSpecial[0].sprite, ship1.offenseLevel, 0);
                           
@@ -437,7 +436,6 @@ namespace ETMD_NEW
                                             i = -i;
 
 
-                                        enemy enemy1 = new enemy();
                                         usePowerCount = 10;
                                         makeReaperBullet(ship1.position.X + ship1.sprite.Width / 2, ship1.position.Y + ship1.sprite.Height + 10, new Vector2(t, i), reaperSpecial[0].sprite, ship1.offenseLevel2, 0);
                                     }

@@ -12,7 +12,7 @@ namespace ETMD_NEW
         public Vector2 position;
         public Vector2 velocity;
         public bool flipHor;
-        public bool flag1;
+        public bool respawnAtRandomX;
         public bool inUse;
 
         public OBJ_BackGround()

@@ -534,16 +534,15 @@ namespace ETMD_NEW
             {
                 spriteBatch.Draw(status1, new Vector2((320 - 192), 72), Color.White);
 
-                // Integer division happens before the cast to double, so the bar width snaps to
-                // whole pixels. For example, health 37 of max 50 gives 200*37/50 = 148. If
-                // maxHealth is zero this throws.
-                double healthLen = (200 * ship1.health / ship1.maxHealth);
-                spriteBatch.Draw(status2, new Rectangle(153, 77, (int)healthLen, 20), Color.White);
+                // Integer division snaps the bar width to whole pixels. For example, health 37 of
+                // max 50 gives 200*37/50 = 148. If maxHealth is zero this throws.
+                int healthLen = 200 * ship1.health / ship1.maxHealth;
+                spriteBatch.Draw(status2, new Rectangle(153, 77, healthLen, 20), Color.White);
 
                 // Same integer scaling as the health bar: powerCharge 30 of powerMax 120 gives
                 // 6000/120 = 50 pixels out of 200. A zero powerMax throws.
-                double powerLen = (200 * ship1.powerCharge / ship1.powerMax);
-                spriteBatch.Draw(status3, new Rectangle(153, 102, (int)powerLen, 20), Color.White);
+                int powerLen = 200 * ship1.powerCharge / ship1.powerMax;
+                spriteBatch.Draw(status3, new Rectangle(153, 102, powerLen, 20), Color.White);
 
                 if (ship1.offenseType > 0)
                 {
@@ -583,9 +582,9 @@ namespace ETMD_NEW
                 // Slot 90 of baddy is read as the boss. The bar is 500 pixels at full health, so
                 // 300 health of 600 max gives 250. This only runs when bossMaxHealth > 0, so the
                 // division is never by zero here.
-                double bosslen = (500 * (baddy[90].health) / bossMaxHealth);
+                int bosslen = 500 * baddy[90].health / bossMaxHealth;
                 
-                spriteBatch.Draw(bossbar2, new Rectangle(390, 77, (int)bosslen, 20), Color.White);
+                spriteBatch.Draw(bossbar2, new Rectangle(390, 77, bosslen, 20), Color.White);
             }
 
 			// The purchase hint only appears for a signed-in profile in trial mode, and not while

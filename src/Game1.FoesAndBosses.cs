@@ -192,7 +192,7 @@ namespace ETMD_NEW
 
             theLevels[stage].enemySpawn[enNum] = 1;
             theLevels[stage].enemyColDam[enNum] = 0;
-            theLevels[stage].enemySpeed[enNum] = 1f; ;
+            theLevels[stage].enemySpeed[enNum] = 1f;
             theLevels[stage].enemyShootType[enNum] = 3;
             theLevels[stage].enemyShootRate[enNum] = 240 - skillLevel * 30;
             theLevels[stage].enemyActive[enNum] = true;
@@ -212,7 +212,7 @@ namespace ETMD_NEW
 
             theLevels[stage].enemySpawn[enNum] = 1;
             theLevels[stage].enemyColDam[enNum] = 0;
-            theLevels[stage].enemySpeed[enNum] = 1f; ;
+            theLevels[stage].enemySpeed[enNum] = 1f;
             theLevels[stage].enemyShootType[enNum] = 9;
             theLevels[stage].enemyShootRate[enNum] = 55 - skillLevel * 5;
             theLevels[stage].enemyActive[enNum] = true;
@@ -231,7 +231,7 @@ namespace ETMD_NEW
 
             theLevels[stage].enemySpawn[enNum] = 1;
             theLevels[stage].enemyColDam[enNum] = 0;
-            theLevels[stage].enemySpeed[enNum] = 1f; ;
+            theLevels[stage].enemySpeed[enNum] = 1f;
             theLevels[stage].enemyShootType[enNum] = 10;
             theLevels[stage].enemyShootRate[enNum] = 80 - skillLevel * 10;
             theLevels[stage].enemyActive[enNum] = true;
@@ -252,7 +252,7 @@ namespace ETMD_NEW
             // The blobby variants differ in spawn value, 2 here and 5 for the ice version below.
             theLevels[stage].enemySpawn[enNum] = 2;
             theLevels[stage].enemyColDam[enNum] = 10 * skillLevel;
-            theLevels[stage].enemySpeed[enNum] = 0; ;
+            theLevels[stage].enemySpeed[enNum] = 0;
             theLevels[stage].enemyShootType[enNum] = 0;
             theLevels[stage].enemyShootRate[enNum] = 180 - skillLevel * 20;
             theLevels[stage].enemyActive[enNum] = true;
@@ -272,7 +272,7 @@ namespace ETMD_NEW
 
             theLevels[stage].enemySpawn[enNum] = 5;
             theLevels[stage].enemyColDam[enNum] = 10 * skillLevel;
-            theLevels[stage].enemySpeed[enNum] = 0; ;
+            theLevels[stage].enemySpeed[enNum] = 0;
             theLevels[stage].enemyShootType[enNum] = 0;
             theLevels[stage].enemyShootRate[enNum] = 180 - skillLevel * 20;
             theLevels[stage].enemyActive[enNum] = true;
@@ -550,7 +550,7 @@ namespace ETMD_NEW
             theLevels[stage].enemyShootType[enNum] = 95;
             theLevels[stage].enemySpawn[enNum] = 1;
             theLevels[stage].enemyColDam[enNum] = 10 * skillLevel;
-            theLevels[stage].enemySpeed[enNum] = 2f; ;
+            theLevels[stage].enemySpeed[enNum] = 2f;
             // The firing rate is 30 minus skillLevel.
             theLevels[stage].enemyShootRate[enNum] = 30 - skillLevel;
             theLevels[stage].enemyActive[enNum] = true;

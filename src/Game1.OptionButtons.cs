@@ -1109,18 +1109,14 @@ namespace ETMD_NEW
 
                 if (pages == 6)
                 {
-                    // The two bar widths are fixed sample values. They give the illustrated hull
-                    // and power bars a set length on this page.
-                    int y = 0;
-
                     // The bar images are drawn before the text, so the captions sit over the same
                     // rows. The captions are pushed right with leading spaces so they start after
                     // the images.
                     spriteBatch.Draw(status1, new Vector2(138, 165), Color.White);
-                    y = 135;
-                    spriteBatch.Draw(status2, new Rectangle(163, 170, y, 20), Color.White);
-                    y = 185;
-                    spriteBatch.Draw(status3, new Rectangle(163, 195, y, 20), Color.White);
+                    // The two bar widths are fixed sample values. They give the illustrated hull
+                    // and power bars a set length on this page.
+                    spriteBatch.Draw(status2, new Rectangle(163, 170, 135, 20), Color.White);
+                    spriteBatch.Draw(status3, new Rectangle(163, 195, 185, 20), Color.White);
                     spriteBatch.Draw(indX, new Vector2(188, 220), Color.White);
                     spriteBatch.Draw(indB, new Vector2(268, 220), Color.White);
                     spriteBatch.Draw(indLB, new Vector2(138, 220), Color.White);

@@ -175,7 +175,7 @@ namespace ETMD_NEW
                         // tim takes one of nine values from -2.0 to 2.0 in steps of 0.5. For
                         // example, Next returns 0, which gives (0 - 4) * 0.5 = -2. The vertical
                         // velocity for this type is 0.
-                        tim = (float)(random.Next(9) - 4f) * 0.5f;
+                        tim = (random.Next(9) - 4f) * 0.5f;
 
                         // In this one level and stage the enemy is placed relative to baddy[90]
                         // rather than above the screen.

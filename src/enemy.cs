@@ -193,7 +193,7 @@ namespace ETMD_NEW
             /// later in the method; a new type whose block comes earlier waits until the next
             /// frame.
             /// </summary>
-            public void Update(Vector2 plyPos, float special)
+            public void Update(Vector2 plyPos, float levelSpeed)
             {
                 // checks to see if enemy is enemy or background element
                 if(attackType > 0)
@@ -348,10 +348,10 @@ namespace ETMD_NEW
                 // 10: variable speed (background)
                 if (attackType == 10)
                 {
-                    // Types 10 to 13 also move by special*4 on top of their velocity, so the
-                    // caller's scroll factor controls their speed. With special 0.5 that adds 2 px
-                    // per frame.
-                    position.Y += special * 4f;
+                    // Types 10 to 13 also move by levelSpeed*4 on top of their velocity, so the
+                    // caller's scroll factor controls their speed. With levelSpeed 0.5 that adds 2
+                    // px per frame.
+                    position.Y += levelSpeed * 4f;
                     if (position.Y > 720)
                     {
                         alive = false;
@@ -360,7 +360,7 @@ namespace ETMD_NEW
                 // 11: variable speed (background)
                 if (attackType == 11)
                 {
-                    position.Y += special * 4f;
+                    position.Y += levelSpeed * 4f;
                     if (position.Y > 720)
                     {
                         alive = false;
@@ -369,7 +369,7 @@ namespace ETMD_NEW
                 // 12: variable speed (background)
                 if (attackType == 12)
                 {
-                    position.Y += special * 4f;
+                    position.Y += levelSpeed * 4f;
                     if (position.Y > 720)
                     {
                         alive = false;
@@ -378,7 +378,7 @@ namespace ETMD_NEW
                 //13: slides down and bounces left right
                 if (attackType == 13)
                 {
-                    position.Y += special * 4f;
+                    position.Y += levelSpeed * 4f;
                     if (position.Y > 720)
                     {
                         alive = false;

@@ -111,9 +111,7 @@ namespace ETMD_NEW
             if (prizeType == 0)
             {
                 // prizeLevel rounds levelNumber up to the next multiple of 4, giving 4, 8, 12, 16
-                // or 20. It is left unchanged for levelNumber above 20 or below 1 is impossible to
-                // reach here only if levelNumber is never under 1; values above 20 keep the
-                // previous prizeLevel.
+                // or 20. Values above 20 keep the previous prizeLevel.
                 if (levelNumber <= 4)
                 {
                     prizeLevel = 4;
@@ -152,7 +150,7 @@ namespace ETMD_NEW
                     prizeSalvage = 10;
                 }
                 ship1.salvage += prizeSalvage;
-                // One option, preselected, is what the confirm screen in prizeHealthUpgrade
+                // One option, preselected, is what the confirm screen in prizeSalvageFound
                 // expects after a prize has been given.
                 numberOfOptions = 1;
                 selectedOption = 1;
@@ -1202,7 +1200,7 @@ namespace ETMD_NEW
         /// This runs each frame on the prize screen. A prize is confirmed only on the frame where A
         /// goes from released to pressed, so holding A down confirms only once.
         /// </summary>
-        public void prizeHealthUpgrade()
+        public void prizeSalvageFound()
         {
             optionScreenMove();
             if (nowGPState.Buttons.A == ButtonState.Pressed)

@@ -120,7 +120,7 @@ namespace ETMD_NEW
             {
                 // The !skillBeaten guard makes GS_COMPLETE fire only the first time a difficulty's
                 // last four stages are all done. Replaying them later leaves gameState alone, so
-                // prizeWeaponUpgrade returns to the menu instead.
+                // prizeItemFound returns to the menu instead.
                 ship1.skillBeaten[1] = true;
                 gameState = GS_COMPLETE;
             }
@@ -162,7 +162,7 @@ namespace ETMD_NEW
         /// prize. When none remain, the game leaves the prize screens. Otherwise it goes back to
         /// state 4 so the next prize can be picked.
         /// </summary>
-        public void prizeWeaponUpgrade()
+        public void prizeItemFound()
         {
 
             // This runs before the subScreen checks, so a move made this frame decides which

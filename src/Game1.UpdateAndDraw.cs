@@ -600,37 +600,37 @@ namespace ETMD_NEW
 
             if (gameState == GS_LEVELCOMPLETEPRIZE && !Guide.IsVisible)
             {
-                // prizeType picks the prize screen. Type 1 is the health upgrade on sub-screen 0,
-                // and types 2 to 6 share the weapon upgrade with their own sub-screen number.
+                // prizeType picks the prize screen. Type 1 is the salvage found on sub-screen 0,
+                // and types 2 to 6 share the item found with their own sub-screen number.
                 if (prizeType == 1)
                 {
                     subScreen = 0;
-                    prizeHealthUpgrade();
+                    prizeSalvageFound();
                 }
                 if (prizeType == 2)
                 {
                     subScreen = 2;
-                    prizeWeaponUpgrade();
+                    prizeItemFound();
                 }
                 if (prizeType == 3)
                 {
                     subScreen = 3;
-                    prizeWeaponUpgrade();
+                    prizeItemFound();
                 }
                 if (prizeType == 4)
                 {
                     subScreen = 4;
-                    prizeWeaponUpgrade();
+                    prizeItemFound();
                 }
                 if (prizeType == 5)
                 {
                     subScreen = 5;
-                    prizeWeaponUpgrade();
+                    prizeItemFound();
                 }
                 if (prizeType == 6)
                 {
                     subScreen = 6;
-                    prizeWeaponUpgrade();
+                    prizeItemFound();
                 }
 
             }

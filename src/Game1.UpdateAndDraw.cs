@@ -323,12 +323,12 @@ namespace ETMD_NEW
                 // snakes appear where those sprites were.
                 if (baddy[90].attackType == 105 && theLevels[currentStage].bossEnemy < 99)
                 {
-                    int tempInt;
+                    int roll;
 
                     // random.Next(9) - 4 gives a sideways speed from -4 to 4.
-                    tempInt = random.Next(9) - 4;
+                    roll = random.Next(9) - 4;
                     baddy[91].Spawn( new Vector2(baddy[90].position.X + 5, baddy[90].position.Y+100),
-                        new Vector2(tempInt, theLevels[currentStage].enemySpeed[1]),   //snake
+                        new Vector2(roll, theLevels[currentStage].enemySpeed[1]),   //snake
                         theLevels[currentStage].enemySpeed[1],
                         baddySprites[theLevels[currentStage].enemySprite[1]],
                         theLevels[currentStage].enemyHealth[1],
@@ -340,9 +340,9 @@ namespace ETMD_NEW
                         theLevels[currentStage].enemyPoints[1]);
 
                     baddy[91].bloodType = 1;
-                    tempInt = random.Next(9) - 4;
+                    roll = random.Next(9) - 4;
                     baddy[92].Spawn(new Vector2(baddy[90].position.X + 55, baddy[90].position.Y + 120),
-                        new Vector2(tempInt, theLevels[currentStage].enemySpeed[1]),   //snake
+                        new Vector2(roll, theLevels[currentStage].enemySpeed[1]),   //snake
                         theLevels[currentStage].enemySpeed[1],
                         baddySprites[theLevels[currentStage].enemySprite[1]],
                         theLevels[currentStage].enemyHealth[1],
@@ -353,9 +353,9 @@ namespace ETMD_NEW
                         theLevels[currentStage].enemyShootRate[1],
                         theLevels[currentStage].enemyPoints[1]);
                     baddy[92].bloodType = 1;
-                    tempInt = random.Next(9) - 4;
+                    roll = random.Next(9) - 4;
                     baddy[93].Spawn(new Vector2(baddy[90].position.X + 250, baddy[90].position.Y + 120),
-                        new Vector2(tempInt, theLevels[currentStage].enemySpeed[1]),   //snake
+                        new Vector2(roll, theLevels[currentStage].enemySpeed[1]),   //snake
                         theLevels[currentStage].enemySpeed[1],
                         baddySprites[theLevels[currentStage].enemySprite[1]],
                         theLevels[currentStage].enemyHealth[1],
@@ -367,9 +367,9 @@ namespace ETMD_NEW
                         theLevels[currentStage].enemyPoints[1]);
 
                     baddy[93].bloodType = 1;
-                    tempInt = random.Next(9) - 4;
+                    roll = random.Next(9) - 4;
                     baddy[94].Spawn(new Vector2(baddy[90].position.X + 300, baddy[90].position.Y + 100),
-                        new Vector2(tempInt, theLevels[currentStage].enemySpeed[1]),   //snake
+                        new Vector2(roll, theLevels[currentStage].enemySpeed[1]),   //snake
                         theLevels[currentStage].enemySpeed[1],
                         baddySprites[theLevels[currentStage].enemySprite[1]],
                         theLevels[currentStage].enemyHealth[1],
@@ -386,8 +386,8 @@ namespace ETMD_NEW
                     baddy[90].velocity.Y = -3;
                     // random.Next(2) + 1 gives 1 or 2, which picks a leftward or rightward escape
                     // at 5 pixels per frame while the enemy climbs at 3.
-                    tempInt = random.Next(2) + 1;
-                    if (tempInt == 1)
+                    roll = random.Next(2) + 1;
+                    if (roll == 1)
                     {
                         baddy[90].velocity.X = -5;
                     }

@@ -375,8 +375,8 @@ namespace ETMD_NEW
                         {
                             // This boss spawns helpers by reusing slots of baddy itself, starting
                             // from its own specialCount. The count wraps back to slot 0 once it
-                            // passes 80. Any enemy already in the chosen slot is
-                            // overwritten by Spawn, so its state is lost.
+                            // passes 80. Any enemy already in the chosen slot is overwritten by
+                            // Spawn, so its state is lost.
                             if (aPerson.specialCount > 80)
                             {
                                 aPerson.specialCount = 0;
@@ -393,8 +393,7 @@ namespace ETMD_NEW
                             baddy[aPerson.specialCount].Spawn(new Vector2((aPerson.position.X + 515), (aPerson.position.Y + 146)), new Vector2(0, 1), theLevels[currentStage].enemySpeed[enemyType], baddySprites[theLevels[currentStage].enemySprite[enemyType]], theLevels[currentStage].enemyHealth[enemyType], theLevels[currentStage].enemyMove[enemyType], theLevels[currentStage].enemyHitType[enemyType], theLevels[currentStage].enemyColDam[enemyType], theLevels[currentStage].enemyShootType[enemyType], theLevels[currentStage].enemyShootRate[enemyType], theLevels[currentStage].enemyPoints[enemyType]);
                             aPerson.specialCount++;
                             // The boss adds its two straight shots only once specialCount has
-                            // passed 50. Until the helper index gets that far, it only
-                            // spawns.
+                            // passed 50. Until the helper index gets that far, it only spawns.
                             if (aPerson.specialCount > 50)
                             {
                                 damage = (5 * skillLevel);
@@ -454,8 +453,8 @@ namespace ETMD_NEW
                             {
                                 aimX = ghostPos.X + 25 - 500;
                             }
-                            // Random jitter of -50 to 50, so
-                            // the aimed fireballs do not all land on the same spot.
+                            // Random jitter of -50 to 50, so the aimed fireballs do not all land
+                            // on the same spot.
                             aimX += random.Next(101) - 50;
                             // Vertical distance from the muzzle (Y + 260) to row 720. Because the
                             // fall speed is 10 px per tick, the bullet takes aimDistance/10 ticks
